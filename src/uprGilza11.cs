@@ -1,0 +1,79 @@
+using UnityEngine;
+
+/// <summary>
+/// Moves one shell casing. All instances share the static state: 0 is held at the barrel, 1 is
+/// launch, 2 is moving, and 3 is stopped.
+/// </summary>
+public class uprGilza11 : MonoBehaviour
+{
+		public AudioClip gilzaSound;
+		public GameObject stvol;
+		[System.NonSerialized]
+		public static int sost_Object_New;
+		
+		
+		private float speedX;
+		private float speedY;
+		private float speedZ;
+		private float PozitionX;
+		private float PozitionY;
+		private float PozitionZ;
+		private float speedRotateY;
+		private float ugolRotateY;
+		
+	public virtual void  Start (){}
+
+	public virtual void  Update (){
+bool  cimplePropChange = true;
+	// The parent check prevents a casing already on the barrel from being reset every frame.
+	if (sost_Object_New==0 && transform.parent!=stvol){
+		transform.parent = stvol.transform;
+		transform.localScale = new Vector3(1.0f,1.0f,1.0f);
+		transform.localPosition = new Vector3 (0.0f, 0.087f, 0.1f);
+		transform.localRotation = Quaternion.Euler (90.0f, 0.0f, 0.0f);
+	}
+	
+	if (sost_Object_New==1){
+		transform.parent = null;
+		// The integer Random.Range excludes its maximum, so speedX is 1.80 to 2.19.
+		speedX = Random.Range (180, 220)/100.0f;
+		speedY = Random.Range (90, 100)/100.0f;
+		speedZ = Random.Range (500, 600)/100.0f;
+		speedRotateY = 300;
+		PozitionX=transform.position.x;
+		PozitionY=transform.position.y;
+		PozitionZ=transform.position.z;
+	sost_Object_New=2;}
+	
+	if (sost_Object_New==2){
+	// Gravity is 5 units/s². The else branch covers the landing frame and every frame after it.
+	if (PozitionY > 0.01f) {speedY -= 5.0f * Time.deltaTime;}
+	else {	if (PozitionY < 0.01f && basicModule.soundOn == cimplePropChange) GetComponent<AudioSource>().PlayOneShot(gilzaSound,1);
+			speedY = 0; 
+		  	PozitionY = 0.01f;
+		  if (speedX>=-0.1f && speedX<=0.1f){speedX=0;}
+		  	else {if (speedX<0) {speedX += 0.8f * Time.deltaTime;}
+		  	if (speedX>0) {speedX -= 0.8f * Time.deltaTime;}}
+		  
+			// speedZ starts at 5 to 6 and drops by 2/s, reaching state 3 about 2.5 to 3 s after
+			// landing.
+			if (speedZ > 0.1f) {speedZ -= 2.0f * Time.deltaTime; }
+		  else {speedZ = 0; sost_Object_New=3; } }
+	
+			PozitionX = PozitionX + speedX * Time.deltaTime;
+			PozitionY = PozitionY + speedY * Time.deltaTime;
+			PozitionZ = PozitionZ + speedZ * Time.deltaTime;
+			ugolRotateY = ugolRotateY + speedRotateY * Time.deltaTime;
+		
+	// The casing reflects off the ±2.5 side limits by flipping speedX.
+	if (PozitionX > 2.5f)  {PozitionX = 2.5f; speedX=0-speedX;}
+	if (PozitionX < -2.5f) {PozitionX = -2.5f; speedX=0-speedX;}
+		
+			transform.position=new Vector3 (PozitionX,PozitionY,PozitionZ);
+			transform.localRotation = Quaternion.Euler (90.0f, ugolRotateY, 0.0f);
+			
+	// The casing grows 1 per second from 1 to about 6, roughly 5 s. This happens only in state 2.
+	if (transform.localScale.x < 6) transform.localScale = transform.localScale + new Vector3 (1.0f * Time.deltaTime, 1.0f * Time.deltaTime, 1.0f * Time.deltaTime);
+	}
+	}
+}
