@@ -1130,6 +1130,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetFloat("time_6A", time_6A);
 		}
 		
+		if (PlayerPrefs.HasKey("time_6S"))
+		{
+			time_6S = PlayerPrefs.GetFloat("time_6S");
+		}
+		else
+		{
+			time_6S = 0;
+			PlayerPrefs.SetFloat("time_6S", time_6S);
+		}
+		
+		if (PlayerPrefs.HasKey("time_7A"))
+		{
+			time_7A = PlayerPrefs.GetFloat("time_7A");
+		}
+		else
+		{
+			time_7A = 0;
+			PlayerPrefs.SetFloat("time_7A", time_7A);
+		}
+		
 		if (PlayerPrefs.HasKey("time_7S"))
 		{
 			time_7S = PlayerPrefs.GetFloat("time_7S");
@@ -1271,6 +1291,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetInt("ochki2_6A", ochki2_6A);
 		}
 		
+		if (PlayerPrefs.HasKey("ochki2_6S"))
+		{
+			ochki2_6S = PlayerPrefs.GetInt("ochki2_6S");
+		}
+		else
+		{
+			ochki2_6S = 0;
+			PlayerPrefs.SetInt("ochki2_6S", ochki2_6S);
+		}
+		
+		if (PlayerPrefs.HasKey("ochki2_7A"))
+		{
+			ochki2_7A = PlayerPrefs.GetInt("ochki2_7A");
+		}
+		else
+		{
+			ochki2_7A = 0;
+			PlayerPrefs.SetInt("ochki2_7A", ochki2_7A);
+		}
+		
 		if (PlayerPrefs.HasKey("ochki2_7S"))
 		{
 			ochki2_7S = PlayerPrefs.GetInt("ochki2_7S");
@@ -1409,6 +1449,26 @@ public class basicModule : MonoBehaviour
 		{
 			time2_6A = 0;
 			PlayerPrefs.SetFloat("time2_6A", time2_6A);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_6S"))
+		{
+			time2_6S = PlayerPrefs.GetFloat("time2_6S");
+		}
+		else
+		{
+			time2_6S = 0;
+			PlayerPrefs.SetFloat("time2_6S", time2_6S);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_7A"))
+		{
+			time2_7A = PlayerPrefs.GetFloat("time2_7A");
+		}
+		else
+		{
+			time2_7A = 0;
+			PlayerPrefs.SetFloat("time2_7A", time2_7A);
 		}
 		
 		if (PlayerPrefs.HasKey("time2_7S"))
@@ -1715,6 +1775,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetFloat("time_6A1", time_6A1);
 		}
 		
+		if (PlayerPrefs.HasKey("time_6S1"))
+		{
+			time_6S1 = PlayerPrefs.GetFloat("time_6S1");
+		}
+		else
+		{
+			time_6S1 = 0;
+			PlayerPrefs.SetFloat("time_6S1", time_6S1);
+		}
+		
+		if (PlayerPrefs.HasKey("time_7A1"))
+		{
+			time_7A1 = PlayerPrefs.GetFloat("time_7A1");
+		}
+		else
+		{
+			time_7A1 = 0;
+			PlayerPrefs.SetFloat("time_7A1", time_7A1);
+		}
+		
 		if (PlayerPrefs.HasKey("time_7S1"))
 		{
 			time_7S1 = PlayerPrefs.GetFloat("time_7S1");
@@ -1856,6 +1936,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetInt("ochki2_6A1", ochki2_6A1);
 		}
 		
+		if (PlayerPrefs.HasKey("ochki2_6S1"))
+		{
+			ochki2_6S1 = PlayerPrefs.GetInt("ochki2_6S1");
+		}
+		else
+		{
+			ochki2_6S1 = 0;
+			PlayerPrefs.SetInt("ochki2_6S1", ochki2_6S1);
+		}
+		
+		if (PlayerPrefs.HasKey("ochki2_7A1"))
+		{
+			ochki2_7A1 = PlayerPrefs.GetInt("ochki2_7A1");
+		}
+		else
+		{
+			ochki2_7A1 = 0;
+			PlayerPrefs.SetInt("ochki2_7A1", ochki2_7A1);
+		}
+		
 		if (PlayerPrefs.HasKey("ochki2_7S1"))
 		{
 			ochki2_7S1 = PlayerPrefs.GetInt("ochki2_7S1");
@@ -1994,6 +2094,26 @@ public class basicModule : MonoBehaviour
 		{
 			time2_6A1 = 0;
 			PlayerPrefs.SetFloat("time2_6A1", time2_6A1);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_6S1"))
+		{
+			time2_6S1 = PlayerPrefs.GetFloat("time2_6S1");
+		}
+		else
+		{
+			time2_6S1 = 0;
+			PlayerPrefs.SetFloat("time2_6S1", time2_6S1);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_7A1"))
+		{
+			time2_7A1 = PlayerPrefs.GetFloat("time2_7A1");
+		}
+		else
+		{
+			time2_7A1 = 0;
+			PlayerPrefs.SetFloat("time2_7A1", time2_7A1);
 		}
 		
 		if (PlayerPrefs.HasKey("time2_7S1"))
@@ -2300,6 +2420,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetFloat("time_6A2", time_6A2);
 		}
 		
+		if (PlayerPrefs.HasKey("time_6S2"))
+		{
+			time_6S2 = PlayerPrefs.GetFloat("time_6S2");
+		}
+		else
+		{
+			time_6S2 = 0;
+			PlayerPrefs.SetFloat("time_6S2", time_6S2);
+		}
+		
+		if (PlayerPrefs.HasKey("time_7A2"))
+		{
+			time_7A2 = PlayerPrefs.GetFloat("time_7A2");
+		}
+		else
+		{
+			time_7A2 = 0;
+			PlayerPrefs.SetFloat("time_7A2", time_7A2);
+		}
+		
 		if (PlayerPrefs.HasKey("time_7S2"))
 		{
 			time_7S2 = PlayerPrefs.GetFloat("time_7S2");
@@ -2441,6 +2581,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetInt("ochki2_6A2", ochki2_6A2);
 		}
 		
+		if (PlayerPrefs.HasKey("ochki2_6S2"))
+		{
+			ochki2_6S2 = PlayerPrefs.GetInt("ochki2_6S2");
+		}
+		else
+		{
+			ochki2_6S2 = 0;
+			PlayerPrefs.SetInt("ochki2_6S2", ochki2_6S2);
+		}
+		
+		if (PlayerPrefs.HasKey("ochki2_7A2"))
+		{
+			ochki2_7A2 = PlayerPrefs.GetInt("ochki2_7A2");
+		}
+		else
+		{
+			ochki2_7A2 = 0;
+			PlayerPrefs.SetInt("ochki2_7A2", ochki2_7A2);
+		}
+		
 		if (PlayerPrefs.HasKey("ochki2_7S2"))
 		{
 			ochki2_7S2 = PlayerPrefs.GetInt("ochki2_7S2");
@@ -2579,6 +2739,26 @@ public class basicModule : MonoBehaviour
 		{
 			time2_6A2 = 0;
 			PlayerPrefs.SetFloat("time2_6A2", time2_6A2);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_6S2"))
+		{
+			time2_6S2 = PlayerPrefs.GetFloat("time2_6S2");
+		}
+		else
+		{
+			time2_6S2 = 0;
+			PlayerPrefs.SetFloat("time2_6S2", time2_6S2);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_7A2"))
+		{
+			time2_7A2 = PlayerPrefs.GetFloat("time2_7A2");
+		}
+		else
+		{
+			time2_7A2 = 0;
+			PlayerPrefs.SetFloat("time2_7A2", time2_7A2);
 		}
 		
 		if (PlayerPrefs.HasKey("time2_7S2"))
@@ -2884,6 +3064,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetFloat("time_6A3", time_6A3);
 		}
 		
+		if (PlayerPrefs.HasKey("time_6S3"))
+		{
+			time_6S3 = PlayerPrefs.GetFloat("time_6S3");
+		}
+		else
+		{
+			time_6S3 = 0;
+			PlayerPrefs.SetFloat("time_6S3", time_6S3);
+		}
+		
+		if (PlayerPrefs.HasKey("time_7A3"))
+		{
+			time_7A3 = PlayerPrefs.GetFloat("time_7A3");
+		}
+		else
+		{
+			time_7A3 = 0;
+			PlayerPrefs.SetFloat("time_7A3", time_7A3);
+		}
+		
 		if (PlayerPrefs.HasKey("time_7S3"))
 		{
 			time_7S3 = PlayerPrefs.GetFloat("time_7S3");
@@ -3025,6 +3225,26 @@ public class basicModule : MonoBehaviour
 			PlayerPrefs.SetInt("ochki2_6A3", ochki2_6A3);
 		}
 		
+		if (PlayerPrefs.HasKey("ochki2_6S3"))
+		{
+			ochki2_6S3 = PlayerPrefs.GetInt("ochki2_6S3");
+		}
+		else
+		{
+			ochki2_6S3 = 0;
+			PlayerPrefs.SetInt("ochki2_6S3", ochki2_6S3);
+		}
+		
+		if (PlayerPrefs.HasKey("ochki2_7A3"))
+		{
+			ochki2_7A3 = PlayerPrefs.GetInt("ochki2_7A3");
+		}
+		else
+		{
+			ochki2_7A3 = 0;
+			PlayerPrefs.SetInt("ochki2_7A3", ochki2_7A3);
+		}
+		
 		if (PlayerPrefs.HasKey("ochki2_7S3"))
 		{
 			ochki2_7S3 = PlayerPrefs.GetInt("ochki2_7S3");
@@ -3163,6 +3383,26 @@ public class basicModule : MonoBehaviour
 		{
 			time2_6A3 = 0;
 			PlayerPrefs.SetFloat("time2_6A3", time2_6A3);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_6S3"))
+		{
+			time2_6S3 = PlayerPrefs.GetFloat("time2_6S3");
+		}
+		else
+		{
+			time2_6S3 = 0;
+			PlayerPrefs.SetFloat("time2_6S3", time2_6S3);
+		}
+		
+		if (PlayerPrefs.HasKey("time2_7A3"))
+		{
+			time2_7A3 = PlayerPrefs.GetFloat("time2_7A3");
+		}
+		else
+		{
+			time2_7A3 = 0;
+			PlayerPrefs.SetFloat("time2_7A3", time2_7A3);
 		}
 		
 		if (PlayerPrefs.HasKey("time2_7S3"))

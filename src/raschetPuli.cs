@@ -544,7 +544,7 @@ public class raschetPuli : MonoBehaviour
 							basicModule.rezVistrel = 10;
 							rezultat.sost_Object_New = true;
 						}
-						if (allRast > 0.05f && allRast <= 0.09f) {
+						if (allRast > 0.045f && allRast <= 0.09f) {
 							basicModule.rezVistrel = 5;
 							rezultat.sost_Object_New = true;
 						}
