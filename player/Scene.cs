@@ -163,7 +163,9 @@ static class Scene
 		float[,] plates = { { 0.3f, 0 }, { -0.3f, 0 }, { 0, 0.3f }, { 0, -0.3f } };
 		for (int i = 1; i <= 4; i++)
 		{
-			GameObject plate = Box(Part("uprMishen2.mish" + i, Of("uprMishen2"), plates[i - 1, 0], 0.6f, plates[i - 1, 1]), 0.25f, 0.25f, 0.25f);
+			// Thin plates facing out from the post.
+			GameObject plate = Box(Part("uprMishen2.mish" + i, Of("uprMishen2"), plates[i - 1, 0], 0.6f, plates[i - 1, 1]),
+				i <= 2 ? 0.02f : 0.25f, 0.25f, i <= 2 ? 0.25f : 0.02f);
 			Set("uprMishen2", "mish" + i, plate);
 			Set("uprMishen2", "mishen" + i, plate.transform);
 			Set("raschetPuli", "M2Mishen" + i, plate);
@@ -216,7 +218,7 @@ static class Scene
 		Set("uprMishen7", "sharik", sharik);
 		Set("uprMishen7", "mishenDan", sharik.transform);
 		Set("raschetPuli", "M7Mishen", sharik);
-		Set("raschetPuli", "M8Mishen", Box(scripts["uprMishen8"].gameObject, 0.2f, 0.15f, 0.05f));
+		Set("raschetPuli", "M8Mishen", Box(scripts["uprMishen8"].gameObject, 0.3f, 0.25f, 0.05f));
 
 		// The room: the back wall's face at z 16.76, the floor at y 0, and boxes clear of the targets.
 		Set("raschetPuli", "stena_z", Room("stena_z", 0, 2, 16.86f, 10, 4, 0.2f));
