@@ -85,11 +85,6 @@ public sealed class Player : IDisposable
 		return int.Parse(Regex.Match(Line(output, "score"), "- (-?\\d+)").Groups[1].Value);
 	}
 
-	public static int Count(string output, string line)
-	{
-		return output.Split('\n').Count(l => l == line);
-	}
-
 	// The pixel to press on the stick (centre 640 144) so that the pistol, drawn, points at X Y Z:
 	// the stick's turn is 35 degrees across its width at 15 m and 25 at 25 m.
 	public static string Aim(float x, float y, float z, float cameraZ = -1, float degrees = 35)

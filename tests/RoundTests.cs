@@ -109,4 +109,30 @@ public class RoundTests
 			Assert.Contains("ochki_1A1 int " + score, System.IO.File.ReadAllText(p.Prefs));
 		}
 	}
+
+	[Fact]
+	public void EachPistolHasItsMagazineAndTheIndicatorCountsDown()
+	{
+		using (Player p = new Player())
+		{
+			p.Start();
+			string[] models = { "PistolBeretta", "PistolLuger", "PistolColt", "PistolPM" };
+			int[] magazine = { 15, 8, 7, 8 };
+			string[] sounds = { "berettaSound", "lugerSound", "coltSound", "PMSound" };
+			for (int i = 0; i < 4; i++)
+			{
+				string o = p.Do("wait 0.1;where PistolDemo." + models[i] + ";click menyPlay;wait 2;show");
+				Assert.EndsWith(" active", Player.Line(o, "PistolDemo." + models[i]));
+				Assert.Equal(magazine[i], o.Split('\n').Count(l => l.StartsWith("uprIndPatron")));
+				Assert.NotNull(Player.Line(o, "uprIndPatron" + magazine[i]));
+				o = p.Do("press 640 144;wait 0.2;release;wait 0.5;show;where uprPistol." + models[i]);
+				Assert.Equal(magazine[i] - 1, o.Split('\n').Count(l => l.StartsWith("uprIndPatron")));
+				Assert.Null(Player.Line(o, "uprIndPatron" + magazine[i]));
+				Assert.Contains("sound upravlenie." + sounds[i], o);
+				Assert.EndsWith(" active", Player.Line(o, "uprPistol." + models[i]));
+				p.Do("key Escape;wait 0.1;click exitFireYes;wait 2;click menyPistol");
+			}
+			p.End();
+		}
+	}
 }
