@@ -77,7 +77,7 @@ public sealed class Player : IDisposable
 		return Line(output, name).Split(' ').Skip(2).TakeWhile(s => s != "texture" && s != "text" && s != "active" && s != "inactive").Select(F).ToArray();
 	}
 
-	public static float F(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
+	static float F(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
 
 	// The points of the score line, the last one shown.
 	public static int Score(string output)
@@ -85,9 +85,9 @@ public sealed class Player : IDisposable
 		return int.Parse(Regex.Match(Line(output, "score"), "- (-?\\d+)").Groups[1].Value);
 	}
 
-	// The pixel to press on the stick (centre 640 144) so that the pistol, drawn, points at X Y Z:
-	// the stick's turn is 35 degrees across its width at 15 m and 25 at 25 m.
-	public static string Aim(float x, float y, float z, float cameraZ = -1, float degrees = 35)
+	// The pixel to press on the stick (centre 640 144) so that the pistol, drawn at 15 m, points at
+	// X Y Z: the stick's turn is 35 degrees across its width.
+	public static string Aim(float x, float y, float z)
 	{
 		double yaw = 0, pitch = 0;
 		for (int i = 0; i < 5; i++)
@@ -95,12 +95,11 @@ public sealed class Player : IDisposable
 			// The pistol sits at (0, -0.1, 0.25) from the camera, turned with it.
 			double oy = 1.7 - 0.1 * Math.Cos(pitch) + 0.25 * Math.Sin(pitch);
 			double along = 0.1 * Math.Sin(pitch) + 0.25 * Math.Cos(pitch);
-			double ox = along * Math.Sin(yaw), oz = cameraZ + along * Math.Cos(yaw);
+			double ox = along * Math.Sin(yaw), oz = -1 + along * Math.Cos(yaw);
 			yaw = Math.Atan2(x - ox, z - oz);
 			pitch = Math.Atan2(y - oy, Math.Sqrt((x - ox) * (x - ox) + (z - oz) * (z - oz)));
 		}
-		double py = 480 * (0.3 + pitch * 180 / Math.PI / degrees);
-		return string.Format(CultureInfo.InvariantCulture, "press {0:0.###} {1:0.###}", 800 * (0.8 + yaw * 180 / Math.PI / degrees), py);
+		return string.Format(CultureInfo.InvariantCulture, "press {0:0.###} {1:0.###}", 800 * (0.8 + yaw * 180 / Math.PI / 35), 480 * (0.3 + pitch * 180 / Math.PI / 35));
 	}
 
 	public void Dispose()

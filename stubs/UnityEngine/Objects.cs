@@ -165,7 +165,7 @@ namespace UnityEngine
 	{
 		Material own;
 
-		public Material material { get { return own ?? (own = new Material { name = name }); } set { own = value; } }
+		public Material material { get { return own ?? (own = new Material { name = name }); } }
 	}
 
 	public class AudioSource : Behaviour
