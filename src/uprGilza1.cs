@@ -28,7 +28,7 @@ public class uprGilza1 : MonoBehaviour
 bool  cimplePropChange = true;
 	// Re-parents the casing only while it is detached, so a casing already held is not reset each
 	// frame.
-	if (sost_Object_New==0 && transform.parent!=stvol){
+	if (sost_Object_New==0 && transform.parent!=stvol.transform){
 		transform.parent = stvol.transform;
 		transform.localScale = new Vector3(1.0f,1.0f,1.0f);
 		transform.localPosition = new Vector3 (0.0f, 0.087f, 0.1f);

@@ -27,7 +27,7 @@ public class uprGilza10 : MonoBehaviour
 bool  cimplePropChange = true;
 	// This attaches the casing only when it is not already parented, so a held casing is not reset
 	// every frame.
-	if (sost_Object_New==0 && transform.parent!=stvol){
+	if (sost_Object_New==0 && transform.parent!=stvol.transform){
 		transform.parent = stvol.transform;
 		transform.localScale = new Vector3(1.0f,1.0f,1.0f);
 		transform.localPosition = new Vector3 (0.0f, 0.087f, 0.1f);

@@ -26,7 +26,7 @@ public class uprGilza12 : MonoBehaviour
 	public virtual void  Update (){
 bool  cimplePropChange = true;
 	// The casing is re-parented only when detached, so one already held keeps its transform.
-	if (sost_Object_New==0 && transform.parent!=stvol){
+	if (sost_Object_New==0 && transform.parent!=stvol.transform){
 		transform.parent = stvol.transform;
 		transform.localScale = new Vector3(1.0f,1.0f,1.0f);
 		transform.localPosition = new Vector3 (0.0f, 0.087f, 0.1f);

@@ -26,7 +26,7 @@ public class uprGilza13 : MonoBehaviour
 	public virtual void  Update (){
 bool  cimplePropChange = true;
 	// The parent test prevents resetting a casing that is already attached, on every frame.
-	if (sost_Object_New==0 && transform.parent!=stvol){
+	if (sost_Object_New==0 && transform.parent!=stvol.transform){
 		transform.parent = stvol.transform;
 		transform.localScale = new Vector3(1.0f,1.0f,1.0f);
 		transform.localPosition = new Vector3 (0.0f, 0.087f, 0.1f);

@@ -27,7 +27,7 @@ public class uprGilza14 : MonoBehaviour
 bool  cimplePropChange = true;
 	// The casing attaches only when it is not already attached, which avoids resetting it every
 	// frame.
-	if (sost_Object_New==0 && transform.parent!=stvol){
+	if (sost_Object_New==0 && transform.parent!=stvol.transform){
 		transform.parent = stvol.transform;
 		transform.localScale = new Vector3(1.0f,1.0f,1.0f);
 		transform.localPosition = new Vector3 (0.0f, 0.087f, 0.1f);

@@ -29,7 +29,7 @@ public class uprGilza2 : MonoBehaviour {
 	public void Update (){
 		bool boo = true;
 		if (sost_Object_New == 0) {
-			if (transform.parent != stvol) {
+			if (transform.parent != stvol.transform) {
 				transform.parent = stvol.transform;
 				transform.localScale = new Vector3 (1, 1, 1);
 				transform.localPosition = new Vector3 (0, 0.087f, 0.1f);

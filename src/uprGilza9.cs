@@ -41,7 +41,7 @@ public class uprGilza9 : MonoBehaviour
         bool flag = true;
         // While in state 0, the casing is re-attached to stvol with a fixed local pose so the next
         // release starts from the barrel.
-        if (sost_Object_New == 0 && transform.parent != stvol)
+        if (sost_Object_New == 0 && transform.parent != stvol.transform)
         {
             transform.parent = stvol.transform;
             transform.localScale = new Vector3(1, 1, 1);

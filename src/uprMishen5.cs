@@ -182,6 +182,8 @@ public class uprMishen5 : MonoBehaviour {
 					if (basicModule.soundOn == T)
 						GetComponent<AudioSource>().PlayOneShot(coltSound, 1);
 				}
+			}
+			{
 				// Each flash is shown for roughly 0.07 s: first shot from 1.8 to 1.87, second from
 				// 2.0 to 2.07.
 				if (KovboyFire1 == T && zadPodem >= (1.87f))

@@ -74,7 +74,7 @@ public class MenuTests
 		{
 			string o = p.Run("wait 0.1;click menyVibro;click menySound;wait 0.1;click menyPlay;wait 2;press 640 144;wait 0.2;release;wait 4;show");
 			Assert.Null(Player.Line(o, "uprIndPatron15"));
-			Assert.Equal("sound menyVibro.clickSound", Assert.Single(o.Split('\n').Where(l => l.StartsWith("sound "))));
+			Assert.Equal("sound menyVibro.clickSound", Assert.Single(o.Split('\n'), l => l.StartsWith("sound ")));
 			Assert.DoesNotContain("vibrate", o);
 		}
 	}

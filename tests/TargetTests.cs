@@ -151,6 +151,9 @@ public class TargetTests
 			Assert.Equal(15, Player.Score(ShootWhen(p, x, 2.07f, 15.87f, x, 2, "uprMishen7.sharik")));
 			x = Player.At(p.Do("wait 0.1;where uprMishen7.sharik"), "uprMishen7.sharik")[0];
 			Assert.Equal(16, Player.Score(ShootWhen(p, x, 2.12f, 15.87f, x, 2, "uprMishen7.sharik")));
+			// Just past the 10 band, beside the centre: 5.
+			x = Player.At(p.Do("wait 0.1;where uprMishen7.sharik"), "uprMishen7.sharik")[0];
+			Assert.Equal(21, Player.Score(ShootWhen(p, x + 0.0475f, 2, 15.87f, x, 2, "uprMishen7.sharik")));
 			p.End();
 		}
 	}
