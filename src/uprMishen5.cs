@@ -183,21 +183,19 @@ public class uprMishen5 : MonoBehaviour {
 						GetComponent<AudioSource>().PlayOneShot(coltSound, 1);
 				}
 			}
+			// Each flash is shown for roughly 0.07 s: first shot from 1.8 to 1.87, second from
+			// 2.0 to 2.07.
+			if (KovboyFire1 == T && zadPodem >= (1.87f))
 			{
-				// Each flash is shown for roughly 0.07 s: first shot from 1.8 to 1.87, second from
-				// 2.0 to 2.07.
-				if (KovboyFire1 == T && zadPodem >= (1.87f))
-				{
-					if (podKovboy == 1) fire_K1P.SetActive(false);
-					if (podKovboy == 2) fire_K2P.SetActive(false);
-					if (podKovboy == 3) fire_K3P.SetActive(false);
-				}
-				if (KovboyFire2 == T && zadPodem >= (2.07f))
-				{
-					if (podKovboy == 1) fire_K1L.SetActive(false);
-					if (podKovboy == 2) fire_K2L.SetActive(false);
-					if (podKovboy == 3) fire_K3L.SetActive(false);
-				}
+				if (podKovboy == 1) fire_K1P.SetActive(false);
+				if (podKovboy == 2) fire_K2P.SetActive(false);
+				if (podKovboy == 3) fire_K3P.SetActive(false);
+			}
+			if (KovboyFire2 == T && zadPodem >= (2.07f))
+			{
+				if (podKovboy == 1) fire_K1L.SetActive(false);
+				if (podKovboy == 2) fire_K2L.SetActive(false);
+				if (podKovboy == 3) fire_K3L.SetActive(false);
 			}
 			if (ubitKovboy == T)
 			{
