@@ -54,15 +54,14 @@ public class exitFireNo : MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		bool flag = true;
 		// Clicks are ignored unless the button is showing, so a hidden collider cannot close the
 		// prompt.
-		if (sost_Object_Tek == flag)
+		if (sost_Object_Tek == true)
 		{
 			// Clearing the flag hides the question, both buttons and the mask on their next
 			// Update.
 			basicModule.fireExit = false;
-			if (basicModule.soundOn == flag)
+			if (basicModule.soundOn == true)
 			{
 				GetComponent<AudioSource>().PlayOneShot(clickSound, 1.0f);
 			}

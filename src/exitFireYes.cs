@@ -52,8 +52,7 @@ public class exitFireYes : MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		bool flag = true;
-		if (sost_Object_Tek == flag)
+		if (sost_Object_Tek == true)
 		{
 			// Sets the game phase to 0, drops podPistol and closes the prompt before any ad flags
 			// are set.
@@ -62,16 +61,16 @@ public class exitFireYes : MonoBehaviour
 			basicModule.fireExit = false;
 			// A full-screen banner is requested only when the counter is exactly 2 and that banner
 			// has already loaded.
-			if (basicModule.otschetFullBaner == 2 && BuferCJ.FullBannerZagr == flag)
+			if (basicModule.otschetFullBaner == 2 && BuferCJ.FullBannerZagr == true)
 			{
 				BuferCJ.FullBannerOn = true;
 			}
-			if (basicModule.soundOn == flag)
+			if (basicModule.soundOn == true)
 			{
 				GetComponent<AudioSource>().PlayOneShot(clickSound, 1.0f);
 			}
 			// A regular banner is shown only if it has loaded.
-			if (BuferCJ.BannerZagr == flag)
+			if (BuferCJ.BannerZagr == true)
 			{
 				BuferCJ.BannerOn = true;
 			}

@@ -53,13 +53,12 @@ public class exitGameNo : MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		bool flag = true;
 		// Clicks only count while the button is showing.
-		if (sost_Object_Tek == flag)
+		if (sost_Object_Tek == true)
 		{
 			// Clearing gameExit hides the question, both buttons and the mask.
 			basicModule.gameExit = false;
-			if (basicModule.soundOn == flag)
+			if (basicModule.soundOn == true)
 			{
 				GetComponent<AudioSource>().PlayOneShot(clickSound, 1.0f);
 			}

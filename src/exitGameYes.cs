@@ -52,13 +52,12 @@ public class exitGameYes : MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		bool flag = true;
-		if (sost_Object_Tek == flag)
+		if (sost_Object_Tek == true)
 		{
 			// Banner hide and delete requests are set before quitting.
 			BuferCJ.BannerOff = true;
 			BuferCJ.BannerDel = true;
-			if (basicModule.soundOn == flag)
+			if (basicModule.soundOn == true)
 			{
 				GetComponent<AudioSource>().PlayOneShot(clickSound, 1.0f);
 			}

@@ -69,10 +69,6 @@ public class hightScore : MonoBehaviour {
  /// </summary>
  public void Update () {
  
- // Always true. Every "== boolTest" below is a plain test for true, and changing this value would
- // invert every branch in the method at once.
- var boolTest = true;
-
  // Writes enabled only on a change of the request, not on every frame. As a result, if other code
  // sets GUIText.enabled directly, that setting holds until the request flips again.
  if(sost_Object_New != sost_Object_Tek){
@@ -85,7 +81,7 @@ public class hightScore : MonoBehaviour {
  // The text is rebuilt on every frame while the label is visible and never while it is hidden. A
  // change to distance, weapon, target, mode or language takes effect within one frame with no
  // notification needed.
- if(sost_Object_Tek == boolTest){
+ if(sost_Object_Tek == true){
  	
  	
  	
@@ -117,7 +113,7 @@ public class hightScore : MonoBehaviour {
 		 			// the fields with A. Each of the four mode and language branches builds the
 		 			// string separately, so an edit to a label or separator has to be repeated in
 		 			// each one to keep both languages laid out the same.
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1S +  "  ВРЕМЯ - " + basicModule.time_1S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1A +  "  ВРЕМЯ - " + basicModule.time_1A.ToString("f1");
@@ -125,7 +121,7 @@ public class hightScore : MonoBehaviour {
 		 		else{
 		 			// The English fallback shows the same two values as the Russian branch above,
 		 			// read from the same fields.
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1S +  "  TIME - " + basicModule.time_1S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1A +  "  TIME - " + basicModule.time_1A.ToString("f1");
@@ -134,13 +130,13 @@ public class hightScore : MonoBehaviour {
 		 	// Target 2 uses the points label, the same as target 1.
 		 	if(basicModule.tip_Mishen == 2){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2S +  "  ВРЕМЯ - " + basicModule.time_2S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2A +  "  ВРЕМЯ - " + basicModule.time_2A.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2S +  "  TIME - " + basicModule.time_2S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2A +  "  TIME - " + basicModule.time_2A.ToString("f1");
@@ -150,13 +146,13 @@ public class hightScore : MonoBehaviour {
 		 		// from an ochki field, with the number printed as a count of hits.
 		 		if(basicModule.tip_Mishen == 3){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3S +  "  ВРЕМЯ - " + basicModule.time_3S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3A +  "  ВРЕМЯ - " + basicModule.time_3A.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3S +  "  TIME - " + basicModule.time_3S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3A +  "  TIME - " + basicModule.time_3A.ToString("f1");
@@ -166,13 +162,13 @@ public class hightScore : MonoBehaviour {
 		 	// Target 4 uses the hits label and reads the 4S or 4A fields.
 		 	if(basicModule.tip_Mishen == 4){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4S +  "  ВРЕМЯ - " + basicModule.time_4S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4A +  "  ВРЕМЯ - " + basicModule.time_4A.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4S +  "  TIME - " + basicModule.time_4S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4A +  "  TIME - " + basicModule.time_4A.ToString("f1");
@@ -182,13 +178,13 @@ public class hightScore : MonoBehaviour {
 		 	// Target 5 uses the hits label and reads the 5S or 5A fields.
 		 	if(basicModule.tip_Mishen == 5){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5S +  "  ВРЕМЯ - " + basicModule.time_5S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5A +  "  ВРЕМЯ - " + basicModule.time_5A.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5S +  "  TIME - " + basicModule.time_5S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5A +  "  TIME - " + basicModule.time_5A.ToString("f1");
@@ -198,13 +194,13 @@ public class hightScore : MonoBehaviour {
 		 	// Target 6 uses the hits label and reads the 6S or 6A fields.
 		 	if(basicModule.tip_Mishen == 6){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6S +  "  ВРЕМЯ - " + basicModule.time_6S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6A +  "  ВРЕМЯ - " + basicModule.time_6A.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6S +  "  TIME - " + basicModule.time_6S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6A +  "  TIME - " + basicModule.time_6A.ToString("f1");
@@ -215,13 +211,13 @@ public class hightScore : MonoBehaviour {
 		 	// use hits.
 		 	if(basicModule.tip_Mishen == 7){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7S +  "  ВРЕМЯ - " + basicModule.time_7S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7A +  "  ВРЕМЯ - " + basicModule.time_7A.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7S +  "  TIME - " + basicModule.time_7S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7A +  "  TIME - " + basicModule.time_7A.ToString("f1");
@@ -232,13 +228,13 @@ public class hightScore : MonoBehaviour {
 		 	// tip_Mishen shows nothing new.
 		 	if(basicModule.tip_Mishen == 8){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8S +  "  ВРЕМЯ - " + basicModule.time_8S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8A +  "  ВРЕМЯ - " + basicModule.time_8A.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8S +  "  TIME - " + basicModule.time_8S.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8A +  "  TIME - " + basicModule.time_8A.ToString("f1");
@@ -254,13 +250,13 @@ public class hightScore : MonoBehaviour {
  			// the rest are hits.
  			if(basicModule.tip_Mishen == 1){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1S1 +  "  ВРЕМЯ - " + basicModule.time_1S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1A1 +  "  ВРЕМЯ - " + basicModule.time_1A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1S1 +  "  TIME - " + basicModule.time_1S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1A1 +  "  TIME - " + basicModule.time_1A1.ToString("f1");
@@ -268,13 +264,13 @@ public class hightScore : MonoBehaviour {
 		 	}
 		 	if(basicModule.tip_Mishen == 2){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2S1 +  "  ВРЕМЯ - " + basicModule.time_2S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2A1 +  "  ВРЕМЯ - " + basicModule.time_2A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2S1 +  "  TIME - " + basicModule.time_2S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2A1 +  "  TIME - " + basicModule.time_2A1.ToString("f1");
@@ -282,13 +278,13 @@ public class hightScore : MonoBehaviour {
 		 	}
 		 		if(basicModule.tip_Mishen == 3){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3S1 +  "  ВРЕМЯ - " + basicModule.time_3S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3A1 +  "  ВРЕМЯ - " + basicModule.time_3A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3S1 +  "  TIME - " + basicModule.time_3S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3A1 +  "  TIME - " + basicModule.time_3A1.ToString("f1");
@@ -297,13 +293,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 4){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4S1 +  "  ВРЕМЯ - " + basicModule.time_4S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4A1 +  "  ВРЕМЯ - " + basicModule.time_4A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4S1 +  "  TIME - " + basicModule.time_4S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4A1 +  "  TIME - " + basicModule.time_4A1.ToString("f1");
@@ -312,13 +308,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 5){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5S1 +  "  ВРЕМЯ - " + basicModule.time_5S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5A1 +  "  ВРЕМЯ - " + basicModule.time_5A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5S1 +  "  TIME - " + basicModule.time_5S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5A1 +  "  TIME - " + basicModule.time_5A1.ToString("f1");
@@ -327,13 +323,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 6){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6S1 +  "  ВРЕМЯ - " + basicModule.time_6S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6A1 +  "  ВРЕМЯ - " + basicModule.time_6A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6S1 +  "  TIME - " + basicModule.time_6S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6A1 +  "  TIME - " + basicModule.time_6A1.ToString("f1");
@@ -342,13 +338,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 7){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7S1 +  "  ВРЕМЯ - " + basicModule.time_7S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7A1 +  "  ВРЕМЯ - " + basicModule.time_7A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7S1 +  "  TIME - " + basicModule.time_7S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7A1 +  "  TIME - " + basicModule.time_7A1.ToString("f1");
@@ -357,13 +353,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 8){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8S1 +  "  ВРЕМЯ - " + basicModule.time_8S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8A1 +  "  ВРЕМЯ - " + basicModule.time_8A1.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8S1 +  "  TIME - " + basicModule.time_8S1.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8A1 +  "  TIME - " + basicModule.time_8A1.ToString("f1");
@@ -379,13 +375,13 @@ public class hightScore : MonoBehaviour {
  			// the rest are hits.
  			if(basicModule.tip_Mishen == 1){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1S2 +  "  ВРЕМЯ - " + basicModule.time_1S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1A2 +  "  ВРЕМЯ - " + basicModule.time_1A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1S2 +  "  TIME - " + basicModule.time_1S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1A2 +  "  TIME - " + basicModule.time_1A2.ToString("f1");
@@ -393,13 +389,13 @@ public class hightScore : MonoBehaviour {
 		 	}
 		 	if(basicModule.tip_Mishen == 2){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2S2 +  "  ВРЕМЯ - " + basicModule.time_2S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2A2 +  "  ВРЕМЯ - " + basicModule.time_2A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2S2 +  "  TIME - " + basicModule.time_2S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2A2 +  "  TIME - " + basicModule.time_2A2.ToString("f1");
@@ -407,13 +403,13 @@ public class hightScore : MonoBehaviour {
 		 	}
 		 		if(basicModule.tip_Mishen == 3){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3S2 +  "  ВРЕМЯ - " + basicModule.time_3S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3A2 +  "  ВРЕМЯ - " + basicModule.time_3A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3S2 +  "  TIME - " + basicModule.time_3S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3A2 +  "  TIME - " + basicModule.time_3A2.ToString("f1");
@@ -422,13 +418,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 4){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4S2 +  "  ВРЕМЯ - " + basicModule.time_4S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4A2 +  "  ВРЕМЯ - " + basicModule.time_4A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4S2 +  "  TIME - " + basicModule.time_4S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4A2 +  "  TIME - " + basicModule.time_4A2.ToString("f1");
@@ -437,13 +433,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 5){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5S2 +  "  ВРЕМЯ - " + basicModule.time_5S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5A2 +  "  ВРЕМЯ - " + basicModule.time_5A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5S2 +  "  TIME - " + basicModule.time_5S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5A2 +  "  TIME - " + basicModule.time_5A2.ToString("f1");
@@ -452,13 +448,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 6){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6S2 +  "  ВРЕМЯ - " + basicModule.time_6S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6A2 +  "  ВРЕМЯ - " + basicModule.time_6A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6S2 +  "  TIME - " + basicModule.time_6S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6A2 +  "  TIME - " + basicModule.time_6A2.ToString("f1");
@@ -467,13 +463,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 7){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7S2 +  "  ВРЕМЯ - " + basicModule.time_7S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7A2 +  "  ВРЕМЯ - " + basicModule.time_7A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7S2 +  "  TIME - " + basicModule.time_7S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7A2 +  "  TIME - " + basicModule.time_7A2.ToString("f1");
@@ -482,13 +478,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 8){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8S2 +  "  ВРЕМЯ - " + basicModule.time_8S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8A2 +  "  ВРЕМЯ - " + basicModule.time_8A2.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8S2 +  "  TIME - " + basicModule.time_8S2.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8A2 +  "  TIME - " + basicModule.time_8A2.ToString("f1");
@@ -504,13 +500,13 @@ public class hightScore : MonoBehaviour {
  			// the rest are hits.
  			if(basicModule.tip_Mishen == 1){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1S3 +  "  ВРЕМЯ - " + basicModule.time_1S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_1A3 +  "  ВРЕМЯ - " + basicModule.time_1A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1S3 +  "  TIME - " + basicModule.time_1S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_1A3 +  "  TIME - " + basicModule.time_1A3.ToString("f1");
@@ -518,13 +514,13 @@ public class hightScore : MonoBehaviour {
 		 	}
 		 	if(basicModule.tip_Mishen == 2){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2S3 +  "  ВРЕМЯ - " + basicModule.time_2S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_2A3 +  "  ВРЕМЯ - " + basicModule.time_2A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2S3 +  "  TIME - " + basicModule.time_2S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_2A3 +  "  TIME - " + basicModule.time_2A3.ToString("f1");
@@ -532,13 +528,13 @@ public class hightScore : MonoBehaviour {
 		 	}
 		 		if(basicModule.tip_Mishen == 3){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3S3 +  "  ВРЕМЯ - " + basicModule.time_3S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_3A3 +  "  ВРЕМЯ - " + basicModule.time_3A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3S3 +  "  TIME - " + basicModule.time_3S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_3A3 +  "  TIME - " + basicModule.time_3A3.ToString("f1");
@@ -547,13 +543,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 4){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4S3 +  "  ВРЕМЯ - " + basicModule.time_4S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_4A3 +  "  ВРЕМЯ - " + basicModule.time_4A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4S3 +  "  TIME - " + basicModule.time_4S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_4A3 +  "  TIME - " + basicModule.time_4A3.ToString("f1");
@@ -562,13 +558,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 5){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5S3 +  "  ВРЕМЯ - " + basicModule.time_5S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_5A3 +  "  ВРЕМЯ - " + basicModule.time_5A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5S3 +  "  TIME - " + basicModule.time_5S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_5A3 +  "  TIME - " + basicModule.time_5A3.ToString("f1");
@@ -577,13 +573,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 6){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6S3 +  "  ВРЕМЯ - " + basicModule.time_6S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_6A3 +  "  ВРЕМЯ - " + basicModule.time_6A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6S3 +  "  TIME - " + basicModule.time_6S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_6A3 +  "  TIME - " + basicModule.time_6A3.ToString("f1");
@@ -592,13 +588,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 7){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7S3 +  "  ВРЕМЯ - " + basicModule.time_7S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki_7A3 +  "  ВРЕМЯ - " + basicModule.time_7A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7S3 +  "  TIME - " + basicModule.time_7S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki_7A3 +  "  TIME - " + basicModule.time_7A3.ToString("f1");
@@ -607,13 +603,13 @@ public class hightScore : MonoBehaviour {
 
 		 	if(basicModule.tip_Mishen == 8){
 		 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8S3 +  "  ВРЕМЯ - " + basicModule.time_8S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki_8A3 +  "  ВРЕМЯ - " + basicModule.time_8A3.ToString("f1");
 		 		}
 		 		else{
-		 			if(basicModule.simulatorOn == boolTest)
+		 			if(basicModule.simulatorOn == true)
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8S3 +  "  TIME - " + basicModule.time_8S3.ToString("f1");
 		 			else
 		 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki_8A3 +  "  TIME - " + basicModule.time_8A3.ToString("f1");
@@ -633,13 +629,13 @@ public class hightScore : MonoBehaviour {
 		 		// points, and the rest are hits.
 		 		if(basicModule.tip_Mishen == 1){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1S +  "  ВРЕМЯ - " + basicModule.time2_1S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1A +  "  ВРЕМЯ - " + basicModule.time2_1A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1S +  "  TIME - " + basicModule.time2_1S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1A +  "  TIME - " + basicModule.time2_1A.ToString("f1");
@@ -647,13 +643,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 	if(basicModule.tip_Mishen == 2){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2S +  "  ВРЕМЯ - " + basicModule.time2_2S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2A +  "  ВРЕМЯ - " + basicModule.time2_2A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2S +  "  TIME - " + basicModule.time2_2S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2A +  "  TIME - " + basicModule.time2_2A.ToString("f1");
@@ -661,13 +657,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 		if(basicModule.tip_Mishen == 3){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3S +  "  ВРЕМЯ - " + basicModule.time2_3S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3A +  "  ВРЕМЯ - " + basicModule.time2_3A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3S +  "  TIME - " + basicModule.time2_3S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3A +  "  TIME - " + basicModule.time2_3A.ToString("f1");
@@ -676,13 +672,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 4){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4S +  "  ВРЕМЯ - " + basicModule.time2_4S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4A +  "  ВРЕМЯ - " + basicModule.time2_4A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4S +  "  TIME - " + basicModule.time2_4S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4A +  "  TIME - " + basicModule.time2_4A.ToString("f1");
@@ -691,13 +687,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 5){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5S +  "  ВРЕМЯ - " + basicModule.time2_5S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5A +  "  ВРЕМЯ - " + basicModule.time2_5A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5S +  "  TIME - " + basicModule.time2_5S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5A +  "  TIME - " + basicModule.time2_5A.ToString("f1");
@@ -706,13 +702,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 6){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6S +  "  ВРЕМЯ - " + basicModule.time2_6S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6A +  "  ВРЕМЯ - " + basicModule.time2_6A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6S +  "  TIME - " + basicModule.time2_6S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6A +  "  TIME - " + basicModule.time2_6A.ToString("f1");
@@ -721,13 +717,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 7){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7S +  "  ВРЕМЯ - " + basicModule.time2_7S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7A +  "  ВРЕМЯ - " + basicModule.time2_7A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7S +  "  TIME - " + basicModule.time2_7S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7A +  "  TIME - " + basicModule.time2_7A.ToString("f1");
@@ -736,13 +732,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 8){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8S +  "  ВРЕМЯ - " + basicModule.time2_8S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8A +  "  ВРЕМЯ - " + basicModule.time2_8A.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8S +  "  TIME - " + basicModule.time2_8S.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8A +  "  TIME - " + basicModule.time2_8A.ToString("f1");
@@ -757,13 +753,13 @@ public class hightScore : MonoBehaviour {
 	 			// points, and the rest are hits.
 	 			if(basicModule.tip_Mishen == 1){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1S1 +  "  ВРЕМЯ - " + basicModule.time2_1S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1A1 +  "  ВРЕМЯ - " + basicModule.time2_1A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1S1 +  "  TIME - " + basicModule.time2_1S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1A1 +  "  TIME - " + basicModule.time2_1A1.ToString("f1");
@@ -771,13 +767,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 	if(basicModule.tip_Mishen == 2){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2S1 +  "  ВРЕМЯ - " + basicModule.time2_2S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2A1 +  "  ВРЕМЯ - " + basicModule.time2_2A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2S1 +  "  TIME - " + basicModule.time2_2S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2A1 +  "  TIME - " + basicModule.time2_2A1.ToString("f1");
@@ -785,13 +781,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 		if(basicModule.tip_Mishen == 3){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3S1 +  "  ВРЕМЯ - " + basicModule.time2_3S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3A1 +  "  ВРЕМЯ - " + basicModule.time2_3A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3S1 +  "  TIME - " + basicModule.time2_3S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3A1 +  "  TIME - " + basicModule.time2_3A1.ToString("f1");
@@ -800,13 +796,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 4){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4S1 +  "  ВРЕМЯ - " + basicModule.time2_4S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4A1 +  "  ВРЕМЯ - " + basicModule.time2_4A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4S1 +  "  TIME - " + basicModule.time2_4S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4A1 +  "  TIME - " + basicModule.time2_4A1.ToString("f1");
@@ -815,13 +811,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 5){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5S1 +  "  ВРЕМЯ - " + basicModule.time2_5S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5A1 +  "  ВРЕМЯ - " + basicModule.time2_5A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5S1 +  "  TIME - " + basicModule.time2_5S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5A1 +  "  TIME - " + basicModule.time2_5A1.ToString("f1");
@@ -830,13 +826,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 6){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6S1 +  "  ВРЕМЯ - " + basicModule.time2_6S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6A1 +  "  ВРЕМЯ - " + basicModule.time2_6A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6S1 +  "  TIME - " + basicModule.time2_6S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6A1 +  "  TIME - " + basicModule.time2_6A1.ToString("f1");
@@ -845,13 +841,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 7){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7S1 +  "  ВРЕМЯ - " + basicModule.time2_7S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7A1 +  "  ВРЕМЯ - " + basicModule.time2_7A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7S1 +  "  TIME - " + basicModule.time2_7S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7A1 +  "  TIME - " + basicModule.time2_7A1.ToString("f1");
@@ -860,13 +856,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 8){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8S1 +  "  ВРЕМЯ - " + basicModule.time2_8S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8A1 +  "  ВРЕМЯ - " + basicModule.time2_8A1.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8S1 +  "  TIME - " + basicModule.time2_8S1.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8A1 +  "  TIME - " + basicModule.time2_8A1.ToString("f1");
@@ -881,13 +877,13 @@ public class hightScore : MonoBehaviour {
 	 			// points, and the rest are hits.
 	 			if(basicModule.tip_Mishen == 1){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1S2 +  "  ВРЕМЯ - " + basicModule.time2_1S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1A2 +  "  ВРЕМЯ - " + basicModule.time2_1A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1S2 +  "  TIME - " + basicModule.time2_1S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1A2 +  "  TIME - " + basicModule.time2_1A2.ToString("f1");
@@ -895,13 +891,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 	if(basicModule.tip_Mishen == 2){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2S2 +  "  ВРЕМЯ - " + basicModule.time2_2S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2A2 +  "  ВРЕМЯ - " + basicModule.time2_2A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2S2 +  "  TIME - " + basicModule.time2_2S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2A2 +  "  TIME - " + basicModule.time2_2A2.ToString("f1");
@@ -909,13 +905,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 		if(basicModule.tip_Mishen == 3){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3S2 +  "  ВРЕМЯ - " + basicModule.time2_3S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3A2 +  "  ВРЕМЯ - " + basicModule.time2_3A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3S2 +  "  TIME - " + basicModule.time2_3S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3A2 +  "  TIME - " + basicModule.time2_3A2.ToString("f1");
@@ -924,13 +920,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 4){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4S2 +  "  ВРЕМЯ - " + basicModule.time2_4S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4A2 +  "  ВРЕМЯ - " + basicModule.time2_4A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4S2 +  "  TIME - " + basicModule.time2_4S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4A2 +  "  TIME - " + basicModule.time2_4A2.ToString("f1");
@@ -939,13 +935,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 5){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5S2 +  "  ВРЕМЯ - " + basicModule.time2_5S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5A2 +  "  ВРЕМЯ - " + basicModule.time2_5A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5S2 +  "  TIME - " + basicModule.time2_5S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5A2 +  "  TIME - " + basicModule.time2_5A2.ToString("f1");
@@ -954,13 +950,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 6){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6S2 +  "  ВРЕМЯ - " + basicModule.time2_6S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6A2 +  "  ВРЕМЯ - " + basicModule.time2_6A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6S2 +  "  TIME - " + basicModule.time2_6S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6A2 +  "  TIME - " + basicModule.time2_6A2.ToString("f1");
@@ -969,13 +965,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 7){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7S2 +  "  ВРЕМЯ - " + basicModule.time2_7S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7A2 +  "  ВРЕМЯ - " + basicModule.time2_7A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7S2 +  "  TIME - " + basicModule.time2_7S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7A2 +  "  TIME - " + basicModule.time2_7A2.ToString("f1");
@@ -984,13 +980,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 8){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8S2 +  "  ВРЕМЯ - " + basicModule.time2_8S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8A2 +  "  ВРЕМЯ - " + basicModule.time2_8A2.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8S2 +  "  TIME - " + basicModule.time2_8S2.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8A2 +  "  TIME - " + basicModule.time2_8A2.ToString("f1");
@@ -1006,13 +1002,13 @@ public class hightScore : MonoBehaviour {
 	 			// points, and the rest are hits.
 	 			if(basicModule.tip_Mishen == 1){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1S3 +  "  ВРЕМЯ - " + basicModule.time2_1S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_1A3 +  "  ВРЕМЯ - " + basicModule.time2_1A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1S3 +  "  TIME - " + basicModule.time2_1S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_1A3 +  "  TIME - " + basicModule.time2_1A3.ToString("f1");
@@ -1020,13 +1016,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 	if(basicModule.tip_Mishen == 2){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2S3 +  "  ВРЕМЯ - " + basicModule.time2_2S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_2A3 +  "  ВРЕМЯ - " + basicModule.time2_2A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2S3 +  "  TIME - " + basicModule.time2_2S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_2A3 +  "  TIME - " + basicModule.time2_2A3.ToString("f1");
@@ -1034,13 +1030,13 @@ public class hightScore : MonoBehaviour {
 			 	}
 			 		if(basicModule.tip_Mishen == 3){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3S3 +  "  ВРЕМЯ - " + basicModule.time2_3S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_3A3 +  "  ВРЕМЯ - " + basicModule.time2_3A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3S3 +  "  TIME - " + basicModule.time2_3S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_3A3 +  "  TIME - " + basicModule.time2_3A3.ToString("f1");
@@ -1049,13 +1045,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 4){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4S3 +  "  ВРЕМЯ - " + basicModule.time2_4S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_4A3 +  "  ВРЕМЯ - " + basicModule.time2_4A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4S3 +  "  TIME - " + basicModule.time2_4S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_4A3 +  "  TIME - " + basicModule.time2_4A3.ToString("f1");
@@ -1064,13 +1060,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 5){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5S3 +  "  ВРЕМЯ - " + basicModule.time2_5S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_5A3 +  "  ВРЕМЯ - " + basicModule.time2_5A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5S3 +  "  TIME - " + basicModule.time2_5S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_5A3 +  "  TIME - " + basicModule.time2_5A3.ToString("f1");
@@ -1079,13 +1075,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 6){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6S3 +  "  ВРЕМЯ - " + basicModule.time2_6S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_6A3 +  "  ВРЕМЯ - " + basicModule.time2_6A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6S3 +  "  TIME - " + basicModule.time2_6S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_6A3 +  "  TIME - " + basicModule.time2_6A3.ToString("f1");
@@ -1094,13 +1090,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 7){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7S3 +  "  ВРЕМЯ - " + basicModule.time2_7S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ОЧКОВ - " + basicModule.ochki2_7A3 +  "  ВРЕМЯ - " + basicModule.time2_7A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7S3 +  "  TIME - " + basicModule.time2_7S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  SCORE - " + basicModule.ochki2_7A3 +  "  TIME - " + basicModule.time2_7A3.ToString("f1");
@@ -1109,13 +1105,13 @@ public class hightScore : MonoBehaviour {
 
 			 	if(basicModule.tip_Mishen == 8){
 			 		if ((basicModule.Lanquage == "Russian") || (basicModule.Lanquage == "Ukrainian") || (basicModule.Lanquage == "Belarusian")){
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8S3 +  "  ВРЕМЯ - " + basicModule.time2_8S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "ЛУЧШИЙ РЕЗУЛЬТАТ:  ПОПАДАНИЙ - " + basicModule.ochki2_8A3 +  "  ВРЕМЯ - " + basicModule.time2_8A3.ToString("f1");
 			 		}
 			 		else{
-			 			if(basicModule.simulatorOn == boolTest)
+			 			if(basicModule.simulatorOn == true)
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8S3 +  "  TIME - " + basicModule.time2_8S3.ToString("f1");
 			 			else
 			 			GetComponent<GUIText>().text = "THE BEST RESULT:  HITS - " + basicModule.ochki2_8A3 +  "  TIME - " + basicModule.time2_8A3.ToString("f1");

@@ -85,8 +85,7 @@ public class raschetPuli : MonoBehaviour
 	/// </summary>
 	public void Update()
 	{
-		var da = true;
-		if (Kontrol == da) {
+		if (Kontrol == true) {
 			RaycastHit hit = new RaycastHit();
 			// Rays longer than 35 units report nothing. The shot is still consumed through the
 			// else branch below.
@@ -126,13 +125,13 @@ public class raschetPuli : MonoBehaviour
 				// The floor and the stands only play the ricochet sound and leave no hole. The
 				// sound is gated on the global sound setting.
 				if (hit.collider.gameObject == pol)
-				if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+				if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 				// Only the objects of the active target type score. Hits on another type's objects
 				// are ignored apart from the shared surfaces above.
 				if (basicModule.tip_Mishen == 1) {
 					if (hit.collider.gameObject == M1Stoika)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 					if (hit.collider.gameObject == M1Mishen) {
 						// Type 1 records the hole on the target itself and also on the back wall.
 						// The wall copy uses the fixed depth 16.76 so it sits on that plane
@@ -194,7 +193,7 @@ public class raschetPuli : MonoBehaviour
 				// centre. Hitting a plate hides it and starts the shard effect.
 				if (basicModule.tip_Mishen == 2) {
 					if (hit.collider.gameObject == M2Stoika)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M2Mishen1) {
 					
@@ -337,16 +336,16 @@ public class raschetPuli : MonoBehaviour
 				// a second shot at the same can from scoring again.
 				if (basicModule.tip_Mishen == 3) {
 					if (hit.collider.gameObject == M3Stoika1)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 					
 					if (hit.collider.gameObject == M3Stoika2)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 					
 					if (hit.collider.gameObject == M3Stoika3)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M3Stoika4)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M3Mishen1 && uprMishen3.bankaSbita1 == false) {
 						uprDirkaS.DirX = hit.point.x;
@@ -403,19 +402,19 @@ public class raschetPuli : MonoBehaviour
 				// check, so only the hiding prevents repeat hits.
 				if (basicModule.tip_Mishen == 4) {
 					if (hit.collider.gameObject == M4Stoika1)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M4Stoika2)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M4Stoika3)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M4Stoika4)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M4Stoika5)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					if (hit.collider.gameObject == M4Mishen1) {
 						uprDirkaS.DirX = hit.point.x;
@@ -504,7 +503,7 @@ public class raschetPuli : MonoBehaviour
 
 				if (basicModule.tip_Mishen == 6) {
 					if (hit.collider.gameObject == M6Stoika)
-					if (basicModule.soundOn == da) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
+					if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(rikoshetSound, 1.0f);
 
 					// The bottle scores once. butilkaSbita blocks further hits until something
 					// else resets it.

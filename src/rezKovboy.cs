@@ -30,7 +30,6 @@ public class rezKovboy : MonoBehaviour {
 
 	public void Update()
 	{
-		var da = true;
 
 		// Acts only when the flag changes: it shows or hides the text and restarts it from Y =
 		// 0.6.
@@ -43,7 +42,7 @@ public class rezKovboy : MonoBehaviour {
 			transform.position = tek_pos;
 		}
 			
-		if (this.sost_Object_Tek == da)	{
+		if (this.sost_Object_Tek == true)	{
 			GetComponent<GUIText>().text = "-1";
 			// Rises 0.4 viewport units per second, so from 0.6 it passes 1.1 after about 1.25 s.
 			var tek_pos_y = transform.position.y + 0.4f * Time.deltaTime;

@@ -30,7 +30,6 @@ public class rezultat : MonoBehaviour {
 
 	public void Update()
 	{
-		var da = true;
 
 		// Setting the flag again while it is already true causes no change here, so a new hit
 		// during the rise does not restart the text.
@@ -43,7 +42,7 @@ public class rezultat : MonoBehaviour {
 			transform.position = tek_pos;
 		}
 			
-		if (this.sost_Object_Tek == da)	{
+		if (this.sost_Object_Tek == true)	{
 			// The text is refreshed every frame, so it shows rezVistrel even if that changes
 			// mid-rise.
 			GetComponent<GUIText>().text = "+" + Mathf.Abs(basicModule.rezVistrel).ToString();

@@ -48,7 +48,6 @@ public class score : MonoBehaviour
 
 	public void Update()
 	{
-		bool active = true;
 		// Touch the GUIText's enabled flag only on a change, not every frame.
 		if (sost_Object_New != sost_Object_Tek)
 		{
@@ -57,7 +56,7 @@ public class score : MonoBehaviour
 		}
 		// While hidden the text is not rebuilt, so it may be stale on the first frame after
 		// re-enabling.
-		if (sost_Object_Tek == active)
+		if (sost_Object_Tek == true)
 		{
 			// Target types 1 and 2 label the count as points; types 3 to 8 label it as hits. Any
 			// other value leaves the previous text unchanged.

@@ -25,7 +25,6 @@ public class uprGilza1 : MonoBehaviour
 	public virtual void  Start (){}
 
 	public virtual void  Update (){
-bool  cimplePropChange = true;
 	// Re-parents the casing only while it is detached, so a casing already held is not reset each
 	// frame.
 	if (sost_Object_New==0 && transform.parent!=stvol.transform){
@@ -50,7 +49,7 @@ bool  cimplePropChange = true;
 	if (sost_Object_New==2){
 	// Gravity is 5 units/s². The else branch runs on landing and on every frame after it.
 	if (PozitionY > 0.01f) {speedY -= 5.0f * Time.deltaTime;}
-	else {	if (PozitionY < 0.01f && basicModule.soundOn == cimplePropChange) GetComponent<AudioSource>().PlayOneShot(gilzaSound,1);
+	else {	if (PozitionY < 0.01f && basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(gilzaSound,1);
 			speedY = 0; 
 		  	PozitionY = 0.01f;
 		  if (speedX>=-0.1f && speedX<=0.1f){speedX=0;}

@@ -24,7 +24,6 @@ public class uprGilza10 : MonoBehaviour
 	public virtual void  Start (){}
 
 	public virtual void  Update (){
-bool  cimplePropChange = true;
 	// This attaches the casing only when it is not already parented, so a held casing is not reset
 	// every frame.
 	if (sost_Object_New==0 && transform.parent!=stvol.transform){
@@ -50,7 +49,7 @@ bool  cimplePropChange = true;
 	if (sost_Object_New==2){
 	// Gravity is 5 units/s². Once the casing lands, the else branch runs on every frame.
 	if (PozitionY > 0.01f) {speedY -= 5.0f * Time.deltaTime;}
-	else {	if (PozitionY < 0.01f && basicModule.soundOn == cimplePropChange) GetComponent<AudioSource>().PlayOneShot(gilzaSound,1);
+	else {	if (PozitionY < 0.01f && basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(gilzaSound,1);
 			speedY = 0; 
 		  	PozitionY = 0.01f;
 		  if (speedX>=-0.1f && speedX<=0.1f){speedX=0;}

@@ -24,7 +24,6 @@ public class uprGilza11 : MonoBehaviour
 	public virtual void  Start (){}
 
 	public virtual void  Update (){
-bool  cimplePropChange = true;
 	// The parent check prevents a casing already on the barrel from being reset every frame.
 	if (sost_Object_New==0 && transform.parent!=stvol.transform){
 		transform.parent = stvol.transform;
@@ -48,7 +47,7 @@ bool  cimplePropChange = true;
 	if (sost_Object_New==2){
 	// Gravity is 5 units/s². The else branch covers the landing frame and every frame after it.
 	if (PozitionY > 0.01f) {speedY -= 5.0f * Time.deltaTime;}
-	else {	if (PozitionY < 0.01f && basicModule.soundOn == cimplePropChange) GetComponent<AudioSource>().PlayOneShot(gilzaSound,1);
+	else {	if (PozitionY < 0.01f && basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(gilzaSound,1);
 			speedY = 0; 
 		  	PozitionY = 0.01f;
 		  if (speedX>=-0.1f && speedX<=0.1f){speedX=0;}

@@ -27,7 +27,6 @@ public class uprGilza8 : MonoBehaviour {
 	}
 
 	public void Update (){
-		bool boo = true;
 		if (sost_Object_New == 0) {
 			if (transform.parent != stvol.transform) {
 				transform.parent = stvol.transform;
@@ -62,7 +61,7 @@ public class uprGilza8 : MonoBehaviour {
 				speedY = speedY - 5.0f * Time.deltaTime;
 			} else {
 				// звук падения
-				if (PozitionY < 0.01f && basicModule.soundOn == boo) {
+				if (PozitionY < 0.01f && basicModule.soundOn == true) {
 					// Fires only on the frame the case dips below 0.01; once clamped to exactly
 					// 0.01 it stays silent.
 					GetComponent<AudioSource> ().PlayOneShot (gilzaSound, 1.0f);

@@ -38,7 +38,6 @@ public class uprGilza9 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool flag = true;
         // While in state 0, the casing is re-attached to stvol with a fixed local pose so the next
         // release starts from the barrel.
         if (sost_Object_New == 0 && transform.parent != stvol.transform)
@@ -76,7 +75,7 @@ public class uprGilza9 : MonoBehaviour
             {
                 // PozitionY is pinned to 0.01 just below. On later frames neither the > nor the <
                 // test holds, so the sound plays on the landing frame only.
-                if (PozitionY < 0.01f && basicModule.soundOn == flag)
+                if (PozitionY < 0.01f && basicModule.soundOn == true)
                 {
                     GetComponent<AudioSource>().PlayOneShot(gilzaSound, 1f);
                 }

@@ -37,7 +37,6 @@ public class uprMishen1 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool flag = true;
         if (basicModule.tip_Mishen == 1)
         {
             sost_Object_New = true;
@@ -47,7 +46,7 @@ public class uprMishen1 : MonoBehaviour
             sost_Object_New = false;
         }
 
-        if (sost_Object_New == flag)
+        if (sost_Object_New == true)
         {
             if (YMisheni != 1f)
             {

@@ -56,7 +56,6 @@ public class uprMishen2 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		if (basicModule.tip_Mishen == 2)
 		{
 			sost_Object_New = true;
@@ -68,7 +67,7 @@ public class uprMishen2 : MonoBehaviour
 		// YMisheni moves toward 1 when this set is selected and toward 0 otherwise, at 2 units per
 		// second, so a full rise or sink takes about half a second. The != tests stop the motion
 		// once a clamp has landed exactly on the end value.
-		if (sost_Object_New == flag && YMisheni != 1f)
+		if (sost_Object_New == true && YMisheni != 1f)
 		{
 			YMisheni += 2f * Time.deltaTime;
 			if (!(YMisheni < 1f))
@@ -95,7 +94,7 @@ public class uprMishen2 : MonoBehaviour
 		{
 			transform.rotation = transform.rotation * Quaternion.Euler((float)0, (float)0 - (float)speed_Vr * Time.deltaTime, (float)0);
 		}
-		if (hideM1 == flag)
+		if (hideM1 == true)
 		{
 			mish1.SetActive(false);
 			hideM1 = false;
@@ -103,21 +102,21 @@ public class uprMishen2 : MonoBehaviour
 			napr_Vr = UnityEngine.Random.Range(0, 2);
 			speed_Vr = UnityEngine.Random.Range(20, 30);
 		}
-		if (hideM2 == flag)
+		if (hideM2 == true)
 		{
 			mish2.SetActive(false);
 			hideM2 = false;
 			napr_Vr = UnityEngine.Random.Range(0, 2);
 			speed_Vr = UnityEngine.Random.Range(20, 30);
 		}
-		if (hideM3 == flag)
+		if (hideM3 == true)
 		{
 			mish3.SetActive(false);
 			hideM3 = false;
 			napr_Vr = UnityEngine.Random.Range(0, 2);
 			speed_Vr = UnityEngine.Random.Range(20, 30);
 		}
-		if (hideM4 == flag)
+		if (hideM4 == true)
 		{
 			mish4.SetActive(false);
 			hideM4 = false;

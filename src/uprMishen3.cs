@@ -116,7 +116,6 @@ public class uprMishen3 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		if (basicModule.tip_Mishen == 3)
 		{
 			sost_Object_New = true;
@@ -125,7 +124,7 @@ public class uprMishen3 : MonoBehaviour
 		{
 			sost_Object_New = false;
 		}
-		if (sost_Object_New == flag && YMisheni != 1f)
+		if (sost_Object_New == true && YMisheni != 1f)
 		{
 			YMisheni += 2f * Time.deltaTime;
 			if (!(YMisheni < 1f))
@@ -234,19 +233,19 @@ public class uprMishen3 : MonoBehaviour
 				YStoiki_4 = (float)0;
 			}
 		}
-		if (bankaSbita1 == flag)
+		if (bankaSbita1 == true)
 		{
 			PadenieBanki1();
 		}
-		if (bankaSbita2 == flag)
+		if (bankaSbita2 == true)
 		{
 			PadenieBanki2();
 		}
-		if (bankaSbita3 == flag)
+		if (bankaSbita3 == true)
 		{
 			PadenieBanki3();
 		}
-		if (bankaSbita4 == flag)
+		if (bankaSbita4 == true)
 		{
 			PadenieBanki4();
 		}
@@ -264,7 +263,6 @@ public class uprMishen3 : MonoBehaviour
 	/// </summary>
 	public virtual void PadenieBanki1()
 	{
-		bool flag = true;
 		if (fazaBanki == 0)
 		{
 			banka1_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
@@ -304,7 +302,7 @@ public class uprMishen3 : MonoBehaviour
 				bankaSbita1 = false;
 				fazaBanki = 0;
 				// The sound plays when the can is put back, not at the moment it is hit.
-				if (basicModule.soundOn == flag)
+				if (basicModule.soundOn == true)
 				{
 					GetComponent<AudioSource>().PlayOneShot(bankaSound, 1f);
 				}
@@ -317,7 +315,6 @@ public class uprMishen3 : MonoBehaviour
 	/// </summary>
 	public virtual void PadenieBanki2()
 	{
-		bool flag = true;
 		if (fazaBanki == 0)
 		{
 			banka2_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
@@ -352,7 +349,7 @@ public class uprMishen3 : MonoBehaviour
 				banka_2.transform.localRotation = Quaternion.Euler((float)0, (float)0, (float)0);
 				bankaSbita2 = false;
 				fazaBanki = 0;
-				if (basicModule.soundOn == flag)
+				if (basicModule.soundOn == true)
 				{
 					GetComponent<AudioSource>().PlayOneShot(bankaSound, 1f);
 				}
@@ -365,7 +362,6 @@ public class uprMishen3 : MonoBehaviour
 	/// </summary>
 	public virtual void PadenieBanki3()
 	{
-		bool flag = true;
 		if (fazaBanki == 0)
 		{
 			banka3_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
@@ -400,7 +396,7 @@ public class uprMishen3 : MonoBehaviour
 				banka_3.transform.localRotation = Quaternion.Euler((float)0, (float)0, (float)0);
 				bankaSbita3 = false;
 				fazaBanki = 0;
-				if (basicModule.soundOn == flag)
+				if (basicModule.soundOn == true)
 				{
 					GetComponent<AudioSource>().PlayOneShot(bankaSound, 1f);
 				}
@@ -413,7 +409,6 @@ public class uprMishen3 : MonoBehaviour
 	/// </summary>
 	public virtual void PadenieBanki4()
 	{
-		bool flag = true;
 		if (fazaBanki == 0)
 		{
 			banka4_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
@@ -448,7 +443,7 @@ public class uprMishen3 : MonoBehaviour
 				banka_4.transform.localRotation = Quaternion.Euler((float)0, (float)0, (float)0);
 				bankaSbita4 = false;
 				fazaBanki = 0;
-				if (basicModule.soundOn == flag)
+				if (basicModule.soundOn == true)
 				{
 					GetComponent<AudioSource>().PlayOneShot(bankaSound, 1f);
 				}

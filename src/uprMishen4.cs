@@ -40,7 +40,6 @@ public class uprMishen4 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// flagPodjig 1 means every flame is out. The set is then forced down even while selected.
 		if (basicModule.tip_Mishen != 4)
 		{
@@ -54,7 +53,7 @@ public class uprMishen4 : MonoBehaviour
 		{
 			sost_Object_New = false;
 		}
-		if (sost_Object_New == flag && YMisheni != 1f)
+		if (sost_Object_New == true && YMisheni != 1f)
 		{
 			YMisheni += 2f * Time.deltaTime;
 			if (!(YMisheni < 1f))
@@ -83,27 +82,27 @@ public class uprMishen4 : MonoBehaviour
 			}
 		}
 		transform.position = new Vector3((float)0, YMisheni, (float)15);
-		if (hideM1 == flag)
+		if (hideM1 == true)
 		{
 			fire_1.SetActive(false);
 			hideM1 = false;
 		}
-		if (hideM2 == flag)
+		if (hideM2 == true)
 		{
 			fire_2.SetActive(false);
 			hideM2 = false;
 		}
-		if (hideM3 == flag)
+		if (hideM3 == true)
 		{
 			fire_3.SetActive(false);
 			hideM3 = false;
 		}
-		if (hideM4 == flag)
+		if (hideM4 == true)
 		{
 			fire_4.SetActive(false);
 			hideM4 = false;
 		}
-		if (hideM5 == flag)
+		if (hideM5 == true)
 		{
 			fire_5.SetActive(false);
 			hideM5 = false;

@@ -23,12 +23,11 @@ public class uprMishen5 : MonoBehaviour {
 	public static bool KovboyFire1, KovboyFire2, ubitKovboy;
 	bool blokVistrel; // Update is called once per frame
 	void Update () {
-		bool T = true;
 		//------------- дозволить к применению-------------------
 		if (basicModule.tip_Mishen == 5) sost_Object_New = true; else
 		sost_Object_New = false;
 		//------------- состояние-------------------
-		if (sost_Object_New == T && YMisheni != (0))
+		if (sost_Object_New == true && YMisheni != (0))
 		{
 			// The stand rises from -1 to 0 at 2 units per second, so it takes half a second; on
 			// arrival every figure, timer and muzzle flash is reset.
@@ -152,7 +151,7 @@ public class uprMishen5 : MonoBehaviour {
 				YKovboy_3 = (float)(1.2);
 			}
 			//------------------------------------------выстрел
-			if (ubitKovboy == false && blokVistrel == false && upravlenie.sost_Object_New == T &&
+			if (ubitKovboy == false && blokVistrel == false && upravlenie.sost_Object_New == true &&
 				basicModule.fireExit == false)
 			{
 				// The shot windows are 0.05 s wide, so with a long frame (over 0.05 s) the timer
@@ -170,34 +169,34 @@ public class uprMishen5 : MonoBehaviour {
 						rezKovboy.sost_Object_New = true;
 						basicModule.tekScore--;
 					}
-					if (basicModule.soundOn == T)
+					if (basicModule.soundOn == true)
 						GetComponent<AudioSource>().PlayOneShot(coltSound, 1);
 				}
-				if (KovboyFire1 == T && KovboyFire2 == false && zadPodem >= (2) && zadPodem < 2.05f)
+				if (KovboyFire1 == true && KovboyFire2 == false && zadPodem >= (2) && zadPodem < 2.05f)
 				{
 					if (podKovboy == 1) fire_K1L.SetActive(true);
 					if (podKovboy == 2) fire_K2L.SetActive(true);
 					if (podKovboy == 3) fire_K3L.SetActive(true);
 					KovboyFire2 = true;
-					if (basicModule.soundOn == T)
+					if (basicModule.soundOn == true)
 						GetComponent<AudioSource>().PlayOneShot(coltSound, 1);
 				}
 			}
 			// Each flash is shown for roughly 0.07 s: first shot from 1.8 to 1.87, second from
 			// 2.0 to 2.07.
-			if (KovboyFire1 == T && zadPodem >= (1.87f))
+			if (KovboyFire1 == true && zadPodem >= (1.87f))
 			{
 				if (podKovboy == 1) fire_K1P.SetActive(false);
 				if (podKovboy == 2) fire_K2P.SetActive(false);
 				if (podKovboy == 3) fire_K3P.SetActive(false);
 			}
-			if (KovboyFire2 == T && zadPodem >= (2.07f))
+			if (KovboyFire2 == true && zadPodem >= (2.07f))
 			{
 				if (podKovboy == 1) fire_K1L.SetActive(false);
 				if (podKovboy == 2) fire_K2L.SetActive(false);
 				if (podKovboy == 3) fire_K3L.SetActive(false);
 			}
-			if (ubitKovboy == T)
+			if (ubitKovboy == true)
 			{
 				// A hit figure tips backwards at 180 degrees per second until it sinks and its
 				// angle is reset to 0.

@@ -25,12 +25,11 @@ public class uprMishen6 : MonoBehaviour {
 	void Start () {
 	}
 	void Update () {
-		bool T = true;
 		//------------- дозволить к применению-------------------
 		if (basicModule.tip_Mishen == 6) sost_Object_New = true; else
 		sost_Object_New = false;
 		//------------- состояние-------------------
-		if (sost_Object_New == T && YMisheni != (0) && butilka.activeSelf == T)
+		if (sost_Object_New == true && YMisheni != (0) && butilka.activeSelf == true)
 		{
 			YMisheni += (float)(3 * Time.deltaTime);
 			if (YMisheni >= (0))
@@ -68,7 +67,7 @@ public class uprMishen6 : MonoBehaviour {
 		mish_KX = butilka.transform.position.x;
 		mish_KY = butilka.transform.position.y;
 		//------------------------сбиваем бутылку
-		if (butilkaSbita == T)
+		if (butilkaSbita == true)
 		{
 			butilka.SetActive(false);
 			butilkaSbita = false;

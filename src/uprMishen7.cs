@@ -27,7 +27,6 @@ public class uprMishen7 : MonoBehaviour {
 		rendComp = sharik.GetComponent<Renderer>();
 	}
 	void Update () {
-		bool T = true;
 		//------------- дозволить к применению-------------------
 		if (basicModule.tip_Mishen == 7) sost_Object_New = true; else
 		{
@@ -37,12 +36,12 @@ public class uprMishen7 : MonoBehaviour {
 			YMisheni = (float)(0.8);
 		}
 		//------------- состояние-------------------
-		if (sost_Object_New == T && YMisheni < (3.5))
+		if (sost_Object_New == true && YMisheni < (3.5))
 		{
 			// At 0.3 units per second a full rise from 0.8 to 3.5 takes 9 s.
 			YMisheni += (float)(0.3 * Time.deltaTime);
 		}
-		if (sost_Object_New == T && YMisheni >= (3.5))
+		if (sost_Object_New == true && YMisheni >= (3.5))
 		{
 			YMisheni = (float)(0.8);
 			// Range(0, 2.8f) returns a float, so X lies between -1.4 and 1.4.

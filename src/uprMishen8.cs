@@ -20,7 +20,6 @@ public class uprMishen8 : MonoBehaviour {
 	void Start () {
 	}
 	void Update () {
-		bool T = true;
 		//------------- дозволить к применению-------------------
 		if (basicModule.tip_Mishen == 8)
 		{
@@ -37,7 +36,7 @@ public class uprMishen8 : MonoBehaviour {
 				Dvigenie = true;
 			}
 		}
-		else if (sost_Object_New == T)
+		else if (sost_Object_New == true)
 		{
 			sost_Object_New = false;
 			YMisheni = (int)0;
@@ -48,8 +47,8 @@ public class uprMishen8 : MonoBehaviour {
 			transform.position = new Vector3((int)0, (int)0, (float)(16.75));
 			transform.localRotation = Quaternion.Euler((int)0, (int)0, (int)0);
 		}
-		if (sost_Object_New == T)
-		if (Dvigenie == T)
+		if (sost_Object_New == true)
+		if (Dvigenie == true)
 		{
 			if (VremDvig > (0))
 				VremDvig -= 1 * Time.deltaTime;

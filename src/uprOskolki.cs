@@ -290,20 +290,15 @@ public class uprOskolki : MonoBehaviour
 
     public virtual void Update()
     {
-        // isSmaller is always true, so this compares Raskol with true. AnimRaskol runs every frame
-        // while the flag is set.
-        var isSmaller = true;
+        // AnimRaskol runs every frame while the flag is set.
         // If Raskol is cleared from outside during flight, the fragments freeze where they are and
         // FazaRaskol stays 1. Setting the flag again then resumes that burst instead of starting a
         // new one.
-        if (Raskol == isSmaller) AnimRaskol();
+        if (Raskol == true) AnimRaskol();
     }
 
     public virtual void AnimRaskol()
     {
-        // isSmaller is always true here too. The sound checks below compare basicModule.soundOn
-        // with true.
-        var isSmaller = true;
         if (FazaRaskol == 0)
         {
             // All twelve fragments start from the local origin, which is the burst centre set on
@@ -509,10 +504,10 @@ public class uprOskolki : MonoBehaviour
             // fails the check. Each of fragments 2, 5, 8 and 11 therefore triggers the sound once
             // per burst. If an overshoot lands exactly on -1.6, that fragment plays no sound. Only
             // these four fragments are checked, so other fragments land silently.
-            if (!(Osk_2KY >= -1.6f)) if (basicModule.soundOn == isSmaller) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
-            if (!(Osk_5KY >= -1.6f)) if (basicModule.soundOn == isSmaller) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
-            if (!(Osk_8KY >= -1.6f)) if (basicModule.soundOn == isSmaller) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
-            if (!(Osk_11KY >= -1.6f)) if (basicModule.soundOn == isSmaller) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
+            if (!(Osk_2KY >= -1.6f)) if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
+            if (!(Osk_5KY >= -1.6f)) if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
+            if (!(Osk_8KY >= -1.6f)) if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
+            if (!(Osk_11KY >= -1.6f)) if (basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(oskolkiSound, 1f);
             // Fragment transforms are local to this object, so the parent position set in phase 0
             // offsets all of them.
             oskolok_1.transform.localPosition = new Vector3(Osk_1KX, Osk_1KY, Osk_1KZ);

@@ -134,8 +134,7 @@ public class uprPistol : MonoBehaviour
    			PistolPM.SetActive(true);
    		}
 		//если включен симулятор и пистолет в руке, то пистолетом определённо можно управлять
-		bool sim = true;
-		if(basicModule.simulatorOn == sim && basicModule.podPistol == sim)
+		if(basicModule.simulatorOn == true && basicModule.podPistol == true)
 		{
 			// Tilt axes are crossed: device x drives the aim's yaw value and device y its pitch
 			// value; the small random dobUg offsets add a slight drift set on each draw and each
@@ -164,7 +163,7 @@ public class uprPistol : MonoBehaviour
 		if(basicModule.podPistol != podPistolTek)
 		{
 			//кинулись в руку
-			if(basicModule.podPistol == sim)
+			if(basicModule.podPistol == true)
 			{
 				//начальное положение
 				pozPistol = transform.localPosition;
@@ -206,7 +205,7 @@ public class uprPistol : MonoBehaviour
 					// reached.
 					podPistolTek = basicModule.podPistol;
 					
-					if(basicModule.simulatorOn == sim)
+					if(basicModule.simulatorOn == true)
 					{
 						NachA_Y = Input.acceleration.x;
 						NachA_X = Input.acceleration.y;
@@ -231,7 +230,7 @@ public class uprPistol : MonoBehaviour
 					transform.localPosition = Vector3.MoveTowards(pozPistol, pozPistolOp, 0.2f * Time.deltaTime);//делигировали на Time.deltaTime
 					// Lowering keeps the current aim offset so the gun does not snap to centre
 					// before it moves away.
-					if(basicModule.simulatorOn == sim)
+					if(basicModule.simulatorOn == true)
 						transform.localRotation = Quaternion.Euler(TekP_X + pozPistol.x * 200, 0 - TekP_Y, pozPistol.x * 600);
 					else
 						transform.localRotation = Quaternion.Euler(pozPistol.x * 200, 0, pozPistol.x * 600);
@@ -350,7 +349,7 @@ public class uprPistol : MonoBehaviour
 				polZatvorNew = 1;
 			
 			//вибрация
-			if(basicModule.vibroOn == sim)
+			if(basicModule.vibroOn == true)
 				Vibration.Vibrate(120);
 			
 			fazaVistrel = 0;
@@ -440,7 +439,7 @@ public class uprPistol : MonoBehaviour
 		{
 			//вырвали оружие
 			transform.localPosition = new Vector3(0, -0.1f, 0.23f);
-			if(basicModule.simulatorOn == sim)
+			if(basicModule.simulatorOn == true)
 				transform.localRotation = Quaternion.Euler(0 - 4 + TekP_X, 0 - TekP_Y, 0);
 			else
 				transform.localRotation = Quaternion.Euler(0 - 4, 0, 0);
@@ -461,7 +460,7 @@ public class uprPistol : MonoBehaviour
 			if(pozPistol != pozPistolPod)//возвращаем на место
 			{
 				transform.localPosition = Vector3.MoveTowards(pozPistol, pozPistolPod, 0.1f * Time.deltaTime);//делигировали на Time.deltaTime
-				if(basicModule.simulatorOn == sim)
+				if(basicModule.simulatorOn == true)
 					transform.localRotation = Quaternion.Euler(0 - (0.25f - pozPistol.z) * 200 + TekP_X, 0 - TekP_Y, 0);
 				else
 					transform.localRotation = Quaternion.Euler(0 - (0.25f - pozPistol.z) * 200,0,0);
@@ -470,7 +469,7 @@ public class uprPistol : MonoBehaviour
 			//конечное положение
 			if(pozPistol == pozPistolPod)
 			{
-				if(basicModule.simulatorOn == sim)
+				if(basicModule.simulatorOn == true)
 					transform.localRotation = Quaternion.Euler(TekP_X, 0 - TekP_Y,0);
 				else
 					transform.localRotation = Quaternion.Euler(0, 0,0);

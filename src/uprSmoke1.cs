@@ -34,9 +34,8 @@ public class uprSmoke1 : MonoBehaviour
    public virtual void Start(){}
 	public virtual void Update()
 	{
-		bool smok = true;
 		//выстрел
-		if(aktive_Object == smok)
+		if(aktive_Object == true)
 		{
 			// Smoke starts 0.1 in z beyond the flash object's position; all 30 puffs share one
 			// colour, so they fade together.
@@ -77,7 +76,7 @@ public class uprSmoke1 : MonoBehaviour
 			anim_Object = true;
 		}
 		//анимация
-		if(anim_Object == smok)
+		if(anim_Object == true)
 		{
 			// Alpha starts at 0.3 and falls 0.2 per second, so the smoke lasts about 1.5 s.
 			SmokC.a = SmokC.a - 0.2f * Time.deltaTime;

@@ -119,11 +119,10 @@ public class upravlenie : MonoBehaviour
 
 	public void Update()
 	{
-		bool active = true;
 		if (sost_Object_New != sost_Object_Tek)
 		{
 			// On activation, reset the stick and view angles so aiming starts centred.
-			if (sost_Object_New == active)
+			if (sost_Object_New == true)
 			{
 				joyCentr.sost_Object_New = true;
 				joyStrelki.sost_Object_New = true;
@@ -188,7 +187,7 @@ public class upravlenie : MonoBehaviour
 			sost_Object_Tek = sost_Object_New;
 		}
 		// Input is ignored while basicModule.fireExit is set.
-		if (sost_Object_Tek == active && !basicModule.fireExit)
+		if (sost_Object_Tek == true && !basicModule.fireExit)
 		{
 			if (zadUpr > 0)
 			{
@@ -215,19 +214,19 @@ public class upravlenie : MonoBehaviour
 						// Freezes the aim for 0.3 s so the shooting finger does not jerk the view.
 						zadUpr = 0.3f;
 						uprPistol.fazaVistrel = 1;
-						if (basicModule.selectPistol == 0 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 0 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(berettaSound, 1f);
 						}
-						if (basicModule.selectPistol == 1 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 1 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(lugerSound, 1f);
 						}
-						if (basicModule.selectPistol == 2 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 2 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(coltSound, 1f);
 						}
-						if (basicModule.selectPistol == 3 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 3 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(PMSound, 1f);
 						}
@@ -345,19 +344,19 @@ public class upravlenie : MonoBehaviour
 					if (touch_PozX >= nach_PozX - 0.3f && touch_PozX <= nach_PozX + 0.3f && touch_PozY <= 0.7f && touch_PozY >= 0 && basicModule.kolPatron > 0)
 					{
 						uprPistol.fazaVistrel = 1;
-						if (basicModule.selectPistol == 0 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 0 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(berettaSound, 1f);
 						}
-						if (basicModule.selectPistol == 1 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 1 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(lugerSound, 1f);
 						}
-						if (basicModule.selectPistol == 2 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 2 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(coltSound, 1f);
 						}
-						if (basicModule.selectPistol == 3 && basicModule.soundOn == active)
+						if (basicModule.selectPistol == 3 && basicModule.soundOn == true)
 						{
 							GetComponent<AudioSource>().PlayOneShot(PMSound, 1f);
 						}

@@ -23,13 +23,12 @@ public class zastavka : MonoBehaviour
    }
 	public virtual void Update()
 	{
-		bool true2 = true;
 		//сперва ждём время
 		if(zadZastavki < 3.0f)
 			zadZastavki = zadZastavki + 1 * Time.deltaTime;
 		//затем свить прозрачность
 		if(zadZastavki >= 3.0f)
-		if(GetComponent<GUITexture>().enabled == true2)
+		if(GetComponent<GUITexture>().enabled == true)
 		{
 			// Timer is held at 3 so it stays in the fade branch.
 			zadZastavki = 3.0f;
@@ -39,7 +38,7 @@ public class zastavka : MonoBehaviour
 				alpha_Zastavki = 0;
 				GetComponent<GUITexture>().enabled = false;
 				// The banner is shown only after the splash is gone and only if it has loaded.
-				if(BuferCJ.BannerZagr == true2)
+				if(BuferCJ.BannerZagr == true)
 					BuferCJ.BannerOn = true;
 			}
 			//изменяем цвет для этого
