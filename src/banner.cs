@@ -25,7 +25,7 @@ public class banner : MonoBehaviour
 		koefH = screenH/480;
 		// Layout is designed for 800x480 and scaled per axis; on 1600x960 the inset is
 		// (-450,-80,900,162).
-		GetComponent<GUITexture>().pixelInset = new Rect((-225)*koefW,(-40)*koefH,450*koefW,81*koefH);
+		GetComponent<GUITexture>().pixelInset = new Rect(-225*koefW,-40*koefH,450*koefW,81*koefH);
 		
 		Random.InitState((int)System.DateTime.Now.Ticks);
 		// Range is exclusive of 3, so the first ad is never the developer page; later clicks

@@ -642,9 +642,9 @@ public class basicModule : MonoBehaviour
 			// Each frame the aim angles move one twentieth of the way back toward zero, e.g. 10
 			// becomes 9.5, then 9.025. The angles approach zero but never reach it exactly. The
 			// step is per frame, not per second, so the return is faster at higher frame rates.
-			if (upravlenie.tekUgolX < 0) upravlenie.tekUgolX += ((0) - upravlenie.tekUgolX)/20;
+			if (upravlenie.tekUgolX < 0) upravlenie.tekUgolX += (0 - upravlenie.tekUgolX)/20;
 			if (upravlenie.tekUgolX > 0) upravlenie.tekUgolX -= ((upravlenie.tekUgolX) - 0)/20;
-			if (upravlenie.tekUgolY < 0) upravlenie.tekUgolY += ((0) - upravlenie.tekUgolY)/20;
+			if (upravlenie.tekUgolY < 0) upravlenie.tekUgolY += (0 - upravlenie.tekUgolY)/20;
 			if (upravlenie.tekUgolY > 0) upravlenie.tekUgolY -= ((upravlenie.tekUgolY) - 0)/20;
 
 			// Escape on the menu only raises gameExit. The shutdown is left to whatever code reads

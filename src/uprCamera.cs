@@ -17,7 +17,7 @@ public class uprCamera : MonoBehaviour
 	public void Update()
 	{
 		// X is negated so pushing the stick up pitches the view the matching way.
-		transform.rotation = Quaternion.Euler(0 - upravlenie.tekUgolX, 0 + upravlenie.tekUgolY, (float)0);
+		transform.rotation = Quaternion.Euler(0 - upravlenie.tekUgolX, 0 + upravlenie.tekUgolY, 0);
 		// At 25 m the camera moves back at 10 units/s to z -12. At 15 m it returns to z -1. Each
 		// pair of steps clamps any overshoot in the same frame. Other distances leave z unchanged.
 		if (basicModule.fireDistance == 25 && cameraPozitionZ > -12)
@@ -41,7 +41,7 @@ public class uprCamera : MonoBehaviour
 		position.z = newZ;
 		transform.position = position;
 		// The light turns five times the view angle around a base of 75/45 degrees.
-		podsvetka.transform.localRotation = Quaternion.Euler(75f + upravlenie.tekUgolX * 5, 45f - upravlenie.tekUgolY * 5, (float)0);
+		podsvetka.transform.localRotation = Quaternion.Euler(75f + upravlenie.tekUgolX * 5, 45f - upravlenie.tekUgolY * 5, 0);
 	}
 
 	public void Main()

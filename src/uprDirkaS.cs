@@ -39,7 +39,7 @@ public class uprDirkaS : MonoBehaviour
 	/// Starts at -12, the same depth the hide-all branch uses.
 	/// </summary>
 	[System.NonSerialized]
-	public static float DirZ = (-12.0f);
+	public static float DirZ = -12.0f;
 	
 	public virtual void  Start (){}
 

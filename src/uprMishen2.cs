@@ -75,24 +75,24 @@ public class uprMishen2 : MonoBehaviour
 				YMisheni = 1f;
 			}
 		}
-		if (!sost_Object_New && YMisheni != (float)0)
+		if (!sost_Object_New && YMisheni != 0)
 		{
 			YMisheni -= 2f * Time.deltaTime;
-			if (!(YMisheni > (float)0))
+			if (!(YMisheni > 0))
 			{
-				YMisheni = (float)0;
+				YMisheni = 0;
 			}
 		}
-		transform.position = new Vector3((float)0, YMisheni, (float)15);
+		transform.position = new Vector3(0, YMisheni, 15);
 		// napr_Vr 0 turns positive about Y, 1 turns negative. Random.Range(0, 2) excludes 2, so
 		// only these two values occur.
 		if (napr_Vr == 0)
 		{
-			transform.rotation = transform.rotation * Quaternion.Euler((float)0, (float)speed_Vr * Time.deltaTime, (float)0);
+			transform.rotation = transform.rotation * Quaternion.Euler(0, speed_Vr * Time.deltaTime, 0);
 		}
 		else
 		{
-			transform.rotation = transform.rotation * Quaternion.Euler((float)0, (float)0 - (float)speed_Vr * Time.deltaTime, (float)0);
+			transform.rotation = transform.rotation * Quaternion.Euler(0, 0 - speed_Vr * Time.deltaTime, 0);
 		}
 		if (hideM1 == true)
 		{

@@ -132,15 +132,15 @@ public class uprMishen3 : MonoBehaviour
 				YMisheni = 1f;
 			}
 		}
-		if (!sost_Object_New && YMisheni != (float)0)
+		if (!sost_Object_New && YMisheni != 0)
 		{
 			YMisheni -= 2f * Time.deltaTime;
-			if (!(YMisheni > (float)0))
+			if (!(YMisheni > 0))
 			{
-				YMisheni = (float)0;
+				YMisheni = 0;
 			}
 		}
-		transform.position = new Vector3((float)0, YMisheni, (float)15);
+		transform.position = new Vector3(0, YMisheni, 15);
 		// zadPodem counts up to 11. After 10 seconds every stand lowers, and a new stand is chosen
 		// only once all four stands sit at -0.6.
 		if (!(zadPodem >= 11f))
@@ -197,40 +197,40 @@ public class uprMishen3 : MonoBehaviour
 					podStoika = 1;
 				}
 				podStoikaOld = podStoika;
-				zadPodem = (float)0;
+				zadPodem = 0;
 			}
 		}
 		// Only the chosen stand rises, at 0.8 per second, to 0. From -0.6 this takes 0.75 seconds.
-		if (podStoika == 1 && !(YStoiki_1 >= (float)0))
+		if (podStoika == 1 && !(YStoiki_1 >= 0))
 		{
 			YStoiki_1 += 0.8f * Time.deltaTime;
-			if (!(YStoiki_1 < (float)0))
+			if (!(YStoiki_1 < 0))
 			{
-				YStoiki_1 = (float)0;
+				YStoiki_1 = 0;
 			}
 		}
-		if (podStoika == 2 && !(YStoiki_2 >= (float)0))
+		if (podStoika == 2 && !(YStoiki_2 >= 0))
 		{
 			YStoiki_2 += 0.8f * Time.deltaTime;
-			if (!(YStoiki_2 < (float)0))
+			if (!(YStoiki_2 < 0))
 			{
-				YStoiki_2 = (float)0;
+				YStoiki_2 = 0;
 			}
 		}
-		if (podStoika == 3 && !(YStoiki_3 >= (float)0))
+		if (podStoika == 3 && !(YStoiki_3 >= 0))
 		{
 			YStoiki_3 += 0.8f * Time.deltaTime;
-			if (!(YStoiki_3 < (float)0))
+			if (!(YStoiki_3 < 0))
 			{
-				YStoiki_3 = (float)0;
+				YStoiki_3 = 0;
 			}
 		}
-		if (podStoika == 4 && !(YStoiki_4 >= (float)0))
+		if (podStoika == 4 && !(YStoiki_4 >= 0))
 		{
 			YStoiki_4 += 0.8f * Time.deltaTime;
-			if (!(YStoiki_4 < (float)0))
+			if (!(YStoiki_4 < 0))
 			{
-				YStoiki_4 = (float)0;
+				YStoiki_4 = 0;
 			}
 		}
 		if (bankaSbita1 == true)
@@ -250,10 +250,10 @@ public class uprMishen3 : MonoBehaviour
 			PadenieBanki4();
 		}
 		// The stand height is written into local Z, so this model's vertical axis is local Z.
-		stoika_1.transform.localPosition = new Vector3(0.6f, (float)0, YStoiki_1);
-		stoika_2.transform.localPosition = new Vector3(0.2f, (float)0, YStoiki_2);
-		stoika_3.transform.localPosition = new Vector3(-0.2f, (float)0, YStoiki_3);
-		stoika_4.transform.localPosition = new Vector3(-0.6f, (float)0, YStoiki_4);
+		stoika_1.transform.localPosition = new Vector3(0.6f, 0, YStoiki_1);
+		stoika_2.transform.localPosition = new Vector3(0.2f, 0, YStoiki_2);
+		stoika_3.transform.localPosition = new Vector3(-0.2f, 0, YStoiki_3);
+		stoika_4.transform.localPosition = new Vector3(-0.6f, 0, YStoiki_4);
 	}
 
 	/// <summary>
@@ -265,7 +265,7 @@ public class uprMishen3 : MonoBehaviour
 	{
 		if (fazaBanki == 0)
 		{
-			banka1_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
+			banka1_IzKX = 1.5f - UnityEngine.Random.Range(0f, 3f);
 			banka1_IzKY = UnityEngine.Random.Range(2f, 5f);
 			banka1_IzKZ = UnityEngine.Random.Range(2f, 3f);
 			banka1_IzUX = 500 - UnityEngine.Random.Range(0, 1000);
@@ -297,8 +297,8 @@ public class uprMishen3 : MonoBehaviour
 				banka1_KX = 0;
 				banka1_KY = 0.6f;
 				banka1_KZ = 0;
-				banka_1.transform.localPosition = new Vector3((float)0, (float)0, 0.6f);
-				banka_1.transform.localRotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				banka_1.transform.localPosition = new Vector3(0, 0, 0.6f);
+				banka_1.transform.localRotation = Quaternion.Euler(0, 0, 0);
 				bankaSbita1 = false;
 				fazaBanki = 0;
 				// The sound plays when the can is put back, not at the moment it is hit.
@@ -317,7 +317,7 @@ public class uprMishen3 : MonoBehaviour
 	{
 		if (fazaBanki == 0)
 		{
-			banka2_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
+			banka2_IzKX = 1.5f - UnityEngine.Random.Range(0f, 3f);
 			banka2_IzKY = UnityEngine.Random.Range(2f, 5f);
 			banka2_IzKZ = UnityEngine.Random.Range(2f, 3f);
 			banka2_IzUX = 500 - UnityEngine.Random.Range(0, 1000);
@@ -345,8 +345,8 @@ public class uprMishen3 : MonoBehaviour
 				banka2_KX = 0;
 				banka2_KY = 0.6f;
 				banka2_KZ = 0;
-				banka_2.transform.localPosition = new Vector3((float)0, (float)0, 0.6f);
-				banka_2.transform.localRotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				banka_2.transform.localPosition = new Vector3(0, 0, 0.6f);
+				banka_2.transform.localRotation = Quaternion.Euler(0, 0, 0);
 				bankaSbita2 = false;
 				fazaBanki = 0;
 				if (basicModule.soundOn == true)
@@ -364,7 +364,7 @@ public class uprMishen3 : MonoBehaviour
 	{
 		if (fazaBanki == 0)
 		{
-			banka3_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
+			banka3_IzKX = 1.5f - UnityEngine.Random.Range(0f, 3f);
 			banka3_IzKY = UnityEngine.Random.Range(2f, 5f);
 			banka3_IzKZ = UnityEngine.Random.Range(2f, 3f);
 			banka3_IzUX = 500 - UnityEngine.Random.Range(0, 1000);
@@ -392,8 +392,8 @@ public class uprMishen3 : MonoBehaviour
 				banka3_KX = 0;
 				banka3_KY = 0.6f;
 				banka3_KZ = 0;
-				banka_3.transform.localPosition = new Vector3((float)0, (float)0, 0.6f);
-				banka_3.transform.localRotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				banka_3.transform.localPosition = new Vector3(0, 0, 0.6f);
+				banka_3.transform.localRotation = Quaternion.Euler(0, 0, 0);
 				bankaSbita3 = false;
 				fazaBanki = 0;
 				if (basicModule.soundOn == true)
@@ -411,7 +411,7 @@ public class uprMishen3 : MonoBehaviour
 	{
 		if (fazaBanki == 0)
 		{
-			banka4_IzKX = 1.5f - UnityEngine.Random.Range((float)0, 3f);
+			banka4_IzKX = 1.5f - UnityEngine.Random.Range(0f, 3f);
 			banka4_IzKY = UnityEngine.Random.Range(2f, 5f);
 			banka4_IzKZ = UnityEngine.Random.Range(2f, 3f);
 			banka4_IzUX = 500 - UnityEngine.Random.Range(0, 1000);
@@ -439,8 +439,8 @@ public class uprMishen3 : MonoBehaviour
 				banka4_KX = 0;
 				banka4_KY = 0.6f;
 				banka4_KZ = 0;
-				banka_4.transform.localPosition = new Vector3((float)0, (float)0, 0.6f);
-				banka_4.transform.localRotation = Quaternion.Euler((float)0, (float)0, (float)0);
+				banka_4.transform.localPosition = new Vector3(0, 0, 0.6f);
+				banka_4.transform.localRotation = Quaternion.Euler(0, 0, 0);
 				bankaSbita4 = false;
 				fazaBanki = 0;
 				if (basicModule.soundOn == true)

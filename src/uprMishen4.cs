@@ -61,14 +61,14 @@ public class uprMishen4 : MonoBehaviour
 				YMisheni = 1f;
 			}
 		}
-		if (!sost_Object_New && YMisheni != (float)0)
+		if (!sost_Object_New && YMisheni != 0)
 		{
 			YMisheni -= 2f * Time.deltaTime;
-			if (!(YMisheni > (float)0))
+			if (!(YMisheni > 0))
 			{
 				// All flames are relit only when the set reaches the bottom. Clearing flagPodjig
 				// there lets the set rise again on the next frame.
-				YMisheni = (float)0;
+				YMisheni = 0;
 				fire_1.SetActive(true);
 				fire_2.SetActive(true);
 				fire_3.SetActive(true);
@@ -81,7 +81,7 @@ public class uprMishen4 : MonoBehaviour
 				}
 			}
 		}
-		transform.position = new Vector3((float)0, YMisheni, (float)15);
+		transform.position = new Vector3(0, YMisheni, 15);
 		if (hideM1 == true)
 		{
 			fire_1.SetActive(false);
@@ -120,7 +120,7 @@ public class uprMishen4 : MonoBehaviour
 		if (!(zadFrameFire <= 0.1f))
 		{
 			frameFire++;
-			zadFrameFire = (float)0;
+			zadFrameFire = 0;
 			if (frameFire > 8)
 			{
 				frameFire = 1;

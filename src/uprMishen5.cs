@@ -27,22 +27,22 @@ public class uprMishen5 : MonoBehaviour {
 		if (basicModule.tip_Mishen == 5) sost_Object_New = true; else
 		sost_Object_New = false;
 		//------------- состояние-------------------
-		if (sost_Object_New == true && YMisheni != (0))
+		if (sost_Object_New == true && YMisheni != 0)
 		{
 			// The stand rises from -1 to 0 at 2 units per second, so it takes half a second; on
 			// arrival every figure, timer and muzzle flash is reset.
-			YMisheni += (float)(2 * Time.deltaTime);
-			if (YMisheni >= (0))
+			YMisheni += 2 * Time.deltaTime;
+			if (YMisheni >= 0)
 			{
-				YMisheni = (0);
-				YKovboy_1 = (0);
-				YKovboy_2 = (0);
-				YKovboy_3 = (0);
-				UKovboy_1 = (0);
-				UKovboy_2 = (0);
-				UKovboy_3 = (0);
-				zadPodem = (0);
-				podKovboy = (0);
+				YMisheni = 0;
+				YKovboy_1 = 0;
+				YKovboy_2 = 0;
+				YKovboy_3 = 0;
+				UKovboy_1 = 0;
+				UKovboy_2 = 0;
+				UKovboy_3 = 0;
+				zadPodem = 0;
+				podKovboy = 0;
 				fire_K1P.SetActive(false);
 				fire_K2P.SetActive(false);
 				fire_K3P.SetActive(false);
@@ -53,20 +53,20 @@ public class uprMishen5 : MonoBehaviour {
 		}
 		// While this type is not selected the stand sinks to -1 and all flashes are forced off
 		// every frame, so none stays visible after switching.
-		if (!sost_Object_New && YMisheni != (-1))
+		if (!sost_Object_New && YMisheni != -1)
 		{
-			YMisheni -= (float)(2 * Time.deltaTime);
-			if (YMisheni <= (-1))
+			YMisheni -= 2 * Time.deltaTime;
+			if (YMisheni <= -1)
 			{
-				YMisheni = (-1);
-				YKovboy_1 = (0);
-				YKovboy_2 = (0);
-				YKovboy_3 = (0);
-				UKovboy_1 = (0);
-				UKovboy_2 = (0);
-				UKovboy_3 = (0);
-				zadPodem = (0);
-				podKovboy = (0);
+				YMisheni = -1;
+				YKovboy_1 = 0;
+				YKovboy_2 = 0;
+				YKovboy_3 = 0;
+				UKovboy_1 = 0;
+				UKovboy_2 = 0;
+				UKovboy_3 = 0;
+				zadPodem = 0;
+				podKovboy = 0;
 			}
 			fire_K1P.SetActive(false);
 			fire_K2P.SetActive(false);
@@ -75,56 +75,56 @@ public class uprMishen5 : MonoBehaviour {
 			fire_K2L.SetActive(false);
 			fire_K3L.SetActive(false);
 		}
-		transform.position = new Vector3((int)0, YMisheni, (int)15);
-		if (YMisheni == (0))
+		transform.position = new Vector3(0, YMisheni, 15);
+		if (YMisheni == 0)
 		{
 			// zadPodem is the time since the current figure was chosen; capping the increase near
 			// 10 keeps the float from growing without bound.
-			if (zadPodem < (10))
+			if (zadPodem < 10)
 				zadPodem += Time.deltaTime;
 			// After 2.1 s the figures sink at 1 unit per second; podKovboy 0 stops any of them
 			// rising again during the descent.
-			if (zadPodem > (2.1f))
+			if (zadPodem > 2.1f)
 			{
-				podKovboy = (0);
-				if (YKovboy_1 > (0))
+				podKovboy = 0;
+				if (YKovboy_1 > 0)
 				{
-					YKovboy_1 -= (float)(1 * Time.deltaTime);
-					if (YKovboy_1 <= (0))
+					YKovboy_1 -= 1 * Time.deltaTime;
+					if (YKovboy_1 <= 0)
 					{
-						YKovboy_1 = (0);
-						UKovboy_1 = (0);
+						YKovboy_1 = 0;
+						UKovboy_1 = 0;
 					}
 				}
-				if (YKovboy_2 > (0))
+				if (YKovboy_2 > 0)
 				{
-					YKovboy_2 -= (float)(1 * Time.deltaTime);
-					if (YKovboy_2 <= (0))
+					YKovboy_2 -= 1 * Time.deltaTime;
+					if (YKovboy_2 <= 0)
 					{
-						YKovboy_2 = (0);
-						UKovboy_2 = (0);
+						YKovboy_2 = 0;
+						UKovboy_2 = 0;
 					}
 				}
-				if (YKovboy_3 > (0))
+				if (YKovboy_3 > 0)
 				{
-					YKovboy_3 -= (float)(1 * Time.deltaTime);
-					if (YKovboy_3 <= (0))
+					YKovboy_3 -= 1 * Time.deltaTime;
+					if (YKovboy_3 <= 0)
 					{
-						YKovboy_3 = (0);
-						UKovboy_3 = (0);
+						YKovboy_3 = 0;
+						UKovboy_3 = 0;
 					}
 				}
 			}
 			// A new figure is picked only once all three are fully down. Range(1,4) gives 1..3; a
 			// repeat of the last pick is bumped by one and 4 wraps to 1, so the same figure never
 			// rises twice in a row.
-			if (YKovboy_1 == (0) && YKovboy_2 == (0) && YKovboy_3 == (0))
+			if (YKovboy_1 == 0 && YKovboy_2 == 0 && YKovboy_3 == 0)
 			{
-				podKovboy = Random.Range((int)1, (int)4);
+				podKovboy = Random.Range(1, 4);
 				if (podKovboy == podKovboyOld) podKovboy++;
-				if (podKovboy > (3)) podKovboy = (1);
+				if (podKovboy > 3) podKovboy = 1;
 				podKovboyOld = podKovboy;
-				zadPodem = (0);
+				zadPodem = 0;
 				KovboyFire1 = false;
 				KovboyFire2 = false;
 				ubitKovboy = false;
@@ -134,21 +134,21 @@ public class uprMishen5 : MonoBehaviour {
 			}
 			if (podKovboy == 1 && YKovboy_1 < 1.2)
 			{
-				YKovboy_1 += (float)(1 * Time.deltaTime);
+				YKovboy_1 += 1 * Time.deltaTime;
 				if (YKovboy_1 >= 1.2)
-				YKovboy_1 = (float)(1.2);
+				YKovboy_1 = 1.2f;
 			}
 			if (podKovboy == 2 && YKovboy_2 < 1.2)
 			{
-				YKovboy_2 += (float)(1 * Time.deltaTime);
+				YKovboy_2 += 1 * Time.deltaTime;
 				if (YKovboy_2 >= 1.2)
-				YKovboy_2 = (float)(1.2);
+				YKovboy_2 = 1.2f;
 			}
 			if (podKovboy == 3 && YKovboy_3 < 1.2)
 			{
-				YKovboy_3 += (float)(1 * Time.deltaTime);
+				YKovboy_3 += 1 * Time.deltaTime;
 				if (YKovboy_3 >= 1.2)
-				YKovboy_3 = (float)(1.2);
+				YKovboy_3 = 1.2f;
 			}
 			//------------------------------------------выстрел
 			if (ubitKovboy == false && blokVistrel == false && upravlenie.sost_Object_New == true &&
@@ -157,7 +157,7 @@ public class uprMishen5 : MonoBehaviour {
 				// The shot windows are 0.05 s wide, so with a long frame (over 0.05 s) the timer
 				// can step past a window and that shot is skipped; the flags keep each shot to one
 				// firing per round.
-				if (KovboyFire1 == false && zadPodem >= (1.8f) && zadPodem < 1.85f)
+				if (KovboyFire1 == false && zadPodem >= 1.8f && zadPodem < 1.85f)
 				{
 					if (podKovboy == 1) fire_K1P.SetActive(true);
 					if (podKovboy == 2) fire_K2P.SetActive(true);
@@ -172,7 +172,7 @@ public class uprMishen5 : MonoBehaviour {
 					if (basicModule.soundOn == true)
 						GetComponent<AudioSource>().PlayOneShot(coltSound, 1);
 				}
-				if (KovboyFire1 == true && KovboyFire2 == false && zadPodem >= (2) && zadPodem < 2.05f)
+				if (KovboyFire1 == true && KovboyFire2 == false && zadPodem >= 2 && zadPodem < 2.05f)
 				{
 					if (podKovboy == 1) fire_K1L.SetActive(true);
 					if (podKovboy == 2) fire_K2L.SetActive(true);
@@ -184,13 +184,13 @@ public class uprMishen5 : MonoBehaviour {
 			}
 			// Each flash is shown for roughly 0.07 s: first shot from 1.8 to 1.87, second from
 			// 2.0 to 2.07.
-			if (KovboyFire1 == true && zadPodem >= (1.87f))
+			if (KovboyFire1 == true && zadPodem >= 1.87f)
 			{
 				if (podKovboy == 1) fire_K1P.SetActive(false);
 				if (podKovboy == 2) fire_K2P.SetActive(false);
 				if (podKovboy == 3) fire_K3P.SetActive(false);
 			}
-			if (KovboyFire2 == true && zadPodem >= (2.07f))
+			if (KovboyFire2 == true && zadPodem >= 2.07f)
 			{
 				if (podKovboy == 1) fire_K1L.SetActive(false);
 				if (podKovboy == 2) fire_K2L.SetActive(false);
@@ -205,11 +205,11 @@ public class uprMishen5 : MonoBehaviour {
 				if (podKovboy == 3) UKovboy_3 -= 180 * Time.deltaTime;
 			}
 		}
-		kovboy_1.transform.localPosition = new Vector3((float)(0.8), (int)0, YKovboy_1);
-		kovboy_2.transform.localPosition = new Vector3((int)0, (int)0, YKovboy_2);
-		kovboy_3.transform.localPosition = new Vector3((float)(-0.8), (int)0, YKovboy_3);
-		kovboy_1.transform.localRotation = Quaternion.Euler(UKovboy_1, (int)0, (int)0);
-		kovboy_2.transform.localRotation = Quaternion.Euler(UKovboy_2, (int)0, (int)0);
-		kovboy_3.transform.localRotation = Quaternion.Euler(UKovboy_3, (int)0, (int)0);
+		kovboy_1.transform.localPosition = new Vector3(0.8f, 0, YKovboy_1);
+		kovboy_2.transform.localPosition = new Vector3(0, 0, YKovboy_2);
+		kovboy_3.transform.localPosition = new Vector3(-0.8f, 0, YKovboy_3);
+		kovboy_1.transform.localRotation = Quaternion.Euler(UKovboy_1, 0, 0);
+		kovboy_2.transform.localRotation = Quaternion.Euler(UKovboy_2, 0, 0);
+		kovboy_3.transform.localRotation = Quaternion.Euler(UKovboy_3, 0, 0);
 	}
 }

@@ -15,7 +15,7 @@ public class uprMishen6 : MonoBehaviour {
 	[System.NonSerialized]
 	public static bool sost_Object_New = false;         // текущее состояние объекта
 
-	float YMisheni = (float)(-2.5);
+	float YMisheni = -2.5f;
 	[System.NonSerialized]
 	public static float mish_KX;
 	[System.NonSerialized]
@@ -29,26 +29,26 @@ public class uprMishen6 : MonoBehaviour {
 		if (basicModule.tip_Mishen == 6) sost_Object_New = true; else
 		sost_Object_New = false;
 		//------------- состояние-------------------
-		if (sost_Object_New == true && YMisheni != (0) && butilka.activeSelf == true)
+		if (sost_Object_New == true && YMisheni != 0 && butilka.activeSelf == true)
 		{
-			YMisheni += (float)(3 * Time.deltaTime);
-			if (YMisheni >= (0))
+			YMisheni += 3 * Time.deltaTime;
+			if (YMisheni >= 0)
 			{
-				YMisheni = (0);
+				YMisheni = 0;
 			}
 		}
 		// The sink target is -2 when switched away but -2.5 when the bottle is gone; the clamp
 		// below is always -2.5, so the stand settles at -2.5 either way.
-		if (!sost_Object_New && YMisheni != (-2) || 
-			butilka.activeSelf == false && YMisheni != (-2.5f))
+		if (!sost_Object_New && YMisheni != -2 || 
+			butilka.activeSelf == false && YMisheni != -2.5f)
 		{
-			YMisheni -= (float)(3 * Time.deltaTime);
-			if (YMisheni <= (-2.5f))
+			YMisheni -= 3 * Time.deltaTime;
+			if (YMisheni <= -2.5f)
 			{
-				YMisheni = (-2.5f);
+				YMisheni = -2.5f;
 			}
 		}
-		transform.position = new Vector3((int)0, YMisheni, (int)16);
+		transform.position = new Vector3(0, YMisheni, 16);
 		if (naprVraMisheni == 1)
 		{
 			// The speed is proportional to 46 minus the current angle, so the swing slows near the
@@ -61,7 +61,7 @@ public class uprMishen6 : MonoBehaviour {
 			ugolMisheni -= (46 - Mathf.Abs(ugolMisheni)) * 2.8f * Time.deltaTime;
 			if (ugolMisheni < -45) naprVraMisheni = 1;
 		}
-		verevka_Butil.transform.localRotation = Quaternion.Euler((int)0, ugolMisheni, (int)0);
+		verevka_Butil.transform.localRotation = Quaternion.Euler(0, ugolMisheni, 0);
 		
 		// Bottle position published every frame for hit checks elsewhere.
 		mish_KX = butilka.transform.position.x;

@@ -33,19 +33,19 @@ public class uprMishen7 : MonoBehaviour {
 			sost_Object_New = false;
 			// While not selected, the height is held at the start value so the next rise begins
 			// from 0.8.
-			YMisheni = (float)(0.8);
+			YMisheni = 0.8f;
 		}
 		//------------- состояние-------------------
-		if (sost_Object_New == true && YMisheni < (3.5))
+		if (sost_Object_New == true && YMisheni < 3.5)
 		{
 			// At 0.3 units per second a full rise from 0.8 to 3.5 takes 9 s.
 			YMisheni += (float)(0.3 * Time.deltaTime);
 		}
-		if (sost_Object_New == true && YMisheni >= (3.5))
+		if (sost_Object_New == true && YMisheni >= 3.5)
 		{
-			YMisheni = (float)(0.8);
+			YMisheni = 0.8f;
 			// Range(0, 2.8f) returns a float, so X lies between -1.4 and 1.4.
-			XMisheni = (float)(1.4 - Random.Range((int)0, (float)2.8));
+			XMisheni = (float)(1.4 - Random.Range(0, 2.8f));
 			cvetNomer++;
 			if (cvetNomer > 3) cvetNomer = 0;
 			if (cvetNomer == 0) rendComp.material.mainTexture = sharTexturKr;
@@ -53,7 +53,7 @@ public class uprMishen7 : MonoBehaviour {
 			if (cvetNomer == 2) rendComp.material.mainTexture = sharTexturZe;
 			if (cvetNomer == 3) rendComp.material.mainTexture = sharTexturSi;
 		}
-		sharik.transform.position = new Vector3(XMisheni, YMisheni, (int)16);
+		sharik.transform.position = new Vector3(XMisheni, YMisheni, 16);
 		
 		// Position of mishenDan published every frame for hit checks elsewhere.
 		mish_10X = mishenDan.transform.position.x;
