@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -67,22 +66,22 @@ public class score : MonoBehaviour
 				if (basicModule.Lanquage == "Russian" || basicModule.Lanquage == "Ukrainian" || basicModule.Lanquage == "Belarusian")
 				{
 					// Time is shown with one decimal via "f1", e.g. 12.34 becomes "12.3".
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ОЧКОВ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ОЧКОВ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("SCORE - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "SCORE - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 			if (basicModule.tip_Mishen == 2)
 			{
 				if (basicModule.Lanquage == "Russian" || basicModule.Lanquage == "Ukrainian" || basicModule.Lanquage == "Belarusian")
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ОЧКОВ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ОЧКОВ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("SCORE - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "SCORE - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 			if (basicModule.tip_Mishen == 3)
@@ -91,66 +90,66 @@ public class score : MonoBehaviour
 				{
 					// From here on the label reads hits instead of points, but the same tekScore
 					// value is shown.
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ПОПАДАНИЙ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ПОПАДАНИЙ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HITS - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "HITS - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 			if (basicModule.tip_Mishen == 4)
 			{
 				if (basicModule.Lanquage == "Russian" || basicModule.Lanquage == "Ukrainian" || basicModule.Lanquage == "Belarusian")
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ПОПАДАНИЙ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ПОПАДАНИЙ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HITS - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "HITS - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 			if (basicModule.tip_Mishen == 5)
 			{
 				if (basicModule.Lanquage == "Russian" || basicModule.Lanquage == "Ukrainian" || basicModule.Lanquage == "Belarusian")
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ПОПАДАНИЙ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ПОПАДАНИЙ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HITS - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "HITS - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 			if (basicModule.tip_Mishen == 6)
 			{
 				if (basicModule.Lanquage == "Russian" || basicModule.Lanquage == "Ukrainian" || basicModule.Lanquage == "Belarusian")
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ПОПАДАНИЙ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ПОПАДАНИЙ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HITS - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "HITS - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 			if (basicModule.tip_Mishen == 7)
 			{
 				if (basicModule.Lanquage == "Russian" || basicModule.Lanquage == "Ukrainian" || basicModule.Lanquage == "Belarusian")
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ПОПАДАНИЙ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ПОПАДАНИЙ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HITS - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "HITS - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 			if (basicModule.tip_Mishen == 8)
 			{
 				if (basicModule.Lanquage == "Russian" || basicModule.Lanquage == "Ukrainian" || basicModule.Lanquage == "Belarusian")
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("ПОПАДАНИЙ - ", basicModule.tekScore.ToString()), "\n"), "ВРЕМЯ - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "ПОПАДАНИЙ - " + basicModule.tekScore.ToString() + "\n" + "ВРЕМЯ - " + basicModule.timeFire.ToString("f1");
 				}
 				else
 				{
-					GetComponent<GUIText>().text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HITS - ", basicModule.tekScore.ToString()), "\n"), "TIME - "), basicModule.timeFire.ToString("f1"));
+					GetComponent<GUIText>().text = "HITS - " + basicModule.tekScore.ToString() + "\n" + "TIME - " + basicModule.timeFire.ToString("f1");
 				}
 			}
 		}
