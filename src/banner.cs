@@ -36,15 +36,13 @@ public class banner : MonoBehaviour
 	public virtual void Update()
 	{
 		bool sost_Object_temp;
-		bool sost_Screen;
-		sost_Screen = true;
 		
 		sost_Object_temp = sost_Object_New;
 		if(sost_Object_temp != sost_Object_Tek)
 		{
 			// Acts only on a change of sost_Object_New; showing also needs basicModule.Internet,
 			// so a request made offline stays pending and is retried each frame.
-			if((sost_Object_temp == sost_Screen) && (basicModule.Internet == sost_Screen))
+			if((sost_Object_temp == true) && (basicModule.Internet == true))
 			{
 				// A value of 15 marks the rating as done, so only the ad texture is shown from
 				// then on.
@@ -86,10 +84,7 @@ public class banner : MonoBehaviour
 	
 	public virtual void OnMouseDown()
 	{
-		bool sost_Screen;
-		sost_Screen = true;
-		
-		if((basicModule.Internet == sost_Screen) && (sost_Object_Tek == sost_Screen))
+		if((basicModule.Internet == true) && (sost_Object_Tek == true))
 		{
 			if(basicModule.schetOcenki < 15)
 			{
@@ -120,10 +115,7 @@ public class banner : MonoBehaviour
 				linkBanner += 1; 
 				if(linkBanner > 3) linkBanner = 0; 
 			}
-			if(basicModule.soundOn == sost_Screen) GetComponent<AudioSource>().PlayOneShot(clickSound, 1f);
+			if(basicModule.soundOn == true) GetComponent<AudioSource>().PlayOneShot(clickSound, 1f);
 		}
-	}
-	public virtual void Main()
-	{
 	}
 }
