@@ -3723,8 +3723,4 @@ public class basicModule : MonoBehaviour
 		PlayerPrefs.SetFloat("time2_8A3", time2_8A3);
 		PlayerPrefs.SetFloat("time2_8S3", time2_8S3);
 	}
-
-	public void Main() 
-	{
-	}
 }

@@ -54,8 +54,4 @@ public class exitFire : MonoBehaviour
 			GetComponent<GUIText>().text = "TO FINISH SHOOTING ?";
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

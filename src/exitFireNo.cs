@@ -67,8 +67,4 @@ public class exitFireNo : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

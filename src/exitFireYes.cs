@@ -76,8 +76,4 @@ public class exitFireYes : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -51,8 +51,4 @@ public class exitGame : MonoBehaviour
 			GetComponent<GUIText>().text = "QUIT THE GAME ?";
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

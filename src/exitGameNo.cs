@@ -64,8 +64,4 @@ public class exitGameNo : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -65,8 +65,4 @@ public class exitGameYes : MonoBehaviour
 			Application.Quit();
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -213,8 +213,4 @@ public class helpMishen : MonoBehaviour
 		fadeColor.a = alphaT;
 		guiTextComp.color = fadeColor;
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -64,7 +64,4 @@ public class rezultatStrelb : MonoBehaviour
 	/// <summary>
 	/// Empty; nothing in the shown code calls it.
 	/// </summary>
-	public void Main()
-	{
-	}
 }

@@ -29,10 +29,6 @@ public class score : MonoBehaviour
 
 	private float koefH;
 
-	public score()
-	{
-	}
-
 	public void Start()
 	{
 		screenW = Screen.width;
@@ -153,9 +149,5 @@ public class score : MonoBehaviour
 				}
 			}
 		}
-	}
-
-	public void Main()
-	{
 	}
 }

@@ -42,8 +42,4 @@ public class uprCamera : MonoBehaviour
 		// The light turns five times the view angle around a base of 75/45 degrees.
 		podsvetka.transform.localRotation = Quaternion.Euler(75f + upravlenie.tekUgolX * 5, 45f - upravlenie.tekUgolY * 5, 0);
 	}
-
-	public void Main()
-	{
-	}
 }

@@ -193,8 +193,4 @@ public class uprDirkaM : MonoBehaviour
 			NomDir = 0;
 		}
 	}
-
-	public void Main()
-	{
-	}
 }

@@ -139,8 +139,4 @@ public class uprGilza9 : MonoBehaviour
             }
         }
     }
-
-    public virtual void Main()
-    {
-    }
 }

@@ -55,8 +55,4 @@ public class uprIndPatron15 : MonoBehaviour
             sost_Object_Tek = sost_Object_New;
         }
     }
-
-    public virtual void Main()
-    {
-    }
 }

@@ -177,8 +177,4 @@ public class uprKlaksa : MonoBehaviour
             NomKl = 0;
         }
     }
-
-    public virtual void Main()
-    {
-    }
 }

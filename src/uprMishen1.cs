@@ -97,8 +97,4 @@ public class uprMishen1 : MonoBehaviour
         mish10Y = 0.6f + transform.position.y;
         mish10Z = transform.position.z;
     }
-
-    public virtual void Main()
-    {
-    }
 }

@@ -156,8 +156,4 @@ public class uprMishen2 : MonoBehaviour
 			mish4.SetActive(true);
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

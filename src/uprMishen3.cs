@@ -450,8 +450,4 @@ public class uprMishen3 : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -193,8 +193,4 @@ public class uprMishen4 : MonoBehaviour
 			fire_5.GetComponent<Renderer>().material.mainTexture = texture_7;
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

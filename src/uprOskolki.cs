@@ -276,14 +276,6 @@ public class uprOskolki : MonoBehaviour
 
     private float Osk_12UdZ;
 
-    public uprOskolki()
-    {
-    }
-
-    static uprOskolki()
-    {
-    }
-
     public virtual void Start()
     {
     }
@@ -578,9 +570,5 @@ public class uprOskolki : MonoBehaviour
                 Raskol = false;
             }
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

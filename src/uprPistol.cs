@@ -480,5 +480,4 @@ public class uprPistol : MonoBehaviour
 			}
 		}
 	}//void
-	public virtual void Main(){}
 }//class

@@ -115,5 +115,4 @@ public class uprSmoke1 : MonoBehaviour
 			}
 		}
 	}//void
-	public virtual void Main(){}
 }//class

@@ -364,8 +364,4 @@ public class upravlenie : MonoBehaviour
 			}
 		}
 	}
-
-	public void Main()
-	{
-	}
 }

@@ -47,5 +47,4 @@ public class zastavka : MonoBehaviour
 			GetComponent<GUITexture>().color = colorZastavki;
 		}
 	}//void
-	public virtual void Main(){}
 }//class
