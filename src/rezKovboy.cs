@@ -36,18 +36,16 @@ public class rezKovboy : MonoBehaviour {
 		if (sost_Object_New != sost_Object_Tek) {
 			GetComponent<GUIText>().enabled = sost_Object_New;
 			sost_Object_Tek = sost_Object_New;
-			var pozitionY = 0.6f;
 			var tek_pos = transform.position;
-			tek_pos.y = pozitionY;
+			tek_pos.y = 0.6f;
 			transform.position = tek_pos;
 		}
 			
 		if (this.sost_Object_Tek == true)	{
 			GetComponent<GUIText>().text = "-1";
 			// Rises 0.4 viewport units per second, so from 0.6 it passes 1.1 after about 1.25 s.
-			var tek_pos_y = transform.position.y + 0.4f * Time.deltaTime;
 			var tek_pos = transform.position;
-			tek_pos.y = tek_pos_y;
+			tek_pos.y = transform.position.y + 0.4f * Time.deltaTime;
 			transform.position = tek_pos;
 			if (transform.position.y > 1.1f)
 				sost_Object_New = false;

@@ -36,9 +36,8 @@ public class rezultat : MonoBehaviour {
 		if (sost_Object_New != sost_Object_Tek) {
 			GetComponent<GUIText>().enabled = sost_Object_New;
 			sost_Object_Tek = sost_Object_New;
-			var pozitionY = 0.6f;
 			var tek_pos = transform.position;
-			tek_pos.y = pozitionY;
+			tek_pos.y = 0.6f;
 			transform.position = tek_pos;
 		}
 			
@@ -46,9 +45,8 @@ public class rezultat : MonoBehaviour {
 			// The text is refreshed every frame, so it shows rezVistrel even if that changes
 			// mid-rise.
 			GetComponent<GUIText>().text = "+" + Mathf.Abs(basicModule.rezVistrel).ToString();
-            var tek_pos_y = transform.position.y + 0.4f * Time.deltaTime;
 			var tek_pos = transform.position;
-			tek_pos.y = tek_pos_y;
+			tek_pos.y = transform.position.y + 0.4f * Time.deltaTime;
 			transform.position = tek_pos;
 			if (transform.position.y > 1.1f)
 				sost_Object_New = false;

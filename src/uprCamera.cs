@@ -35,9 +35,8 @@ public class uprCamera : MonoBehaviour
 		{
 			cameraPozitionZ = -1f;
 		}
-		float newZ = cameraPozitionZ;
 		Vector3 position = transform.position;
-		position.z = newZ;
+		position.z = cameraPozitionZ;
 		transform.position = position;
 		// The light turns five times the view angle around a base of 75/45 degrees.
 		podsvetka.transform.localRotation = Quaternion.Euler(75f + upravlenie.tekUgolX * 5, 45f - upravlenie.tekUgolY * 5, 0);
