@@ -60,8 +60,4 @@ public class rezultatStrelb : MonoBehaviour
 			basicModule.loadDan = true;
 		}
 	}
-
-	/// <summary>
-	/// Empty; nothing in the shown code calls it.
-	/// </summary>
 }
